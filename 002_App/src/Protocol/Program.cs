@@ -1,0 +1,154 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using System.Threading;
+using System.Windows;
+using System.Windows.Threading;
+using App.Tables;
+using Common.Logging;
+using Launcher;
+using Views;
+
+namespace Protocol;
+
+internal static class Program
+{
+	private static Window mainWindow;
+
+	private static Mutex instanceMutex;
+
+	internal static DateTime StartTime = DateTime.Now;
+
+	private static string secondaryFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LookupTables.I()) ?? LookupTables.J();
+
+	public static string DataFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LookupTables.K()) ?? LookupTables.J();
+
+	private static string tertiaryFilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LookupTables.L()) ?? LookupTables.J();
+
+	public static Window GetMainWindow()
+	{
+		return mainWindow;
+	}
+
+	public static void SetMainWindow(Window obj)
+	{
+		mainWindow = obj;
+	}
+
+	[STAThread]
+	private static void Main(string[] args)
+	{
+		LogConfigurator.ConfigureLogging();
+		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFC(), string.Join(LookupTables.WV(), args ?? new string[0])));
+		// The process being replaced must be killed before the same-path check, or it would be
+		// found and this process would exit.
+		KillPreviousInstance(args);
+		Process currentProcess;
+		try
+		{
+			currentProcess = Process.GetCurrentProcess();
+			Process[] processesByName = Process.GetProcessesByName(currentProcess.ProcessName);
+			foreach (Process p in processesByName)
+			{
+				// Only a process with the same executable path counts. MainModule can throw for
+				// processes it cannot read, which lands in the catch and also aborts start-up.
+				if (p.Id != currentProcess.Id && p.MainModule.FileName == currentProcess.MainModule.FileName)
+				{
+					LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFF(), new object[0]));
+					return;
+				}
+			}
+		}
+		catch (Exception ex)
+		{
+			Exception ex2 = ex;
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFD(), ex2));
+			return;
+		}
+		try
+		{
+			// The mutex name is built from these UTF-8 bytes. Changing any byte lets two copies
+			// run at once.
+			byte[] bytes = new byte[24]
+			{
+				229, 150, 156, 230, 157, 165, 229, 156, 168, 231,
+				186, 191, 230, 137, 147, 230, 176, 180, 231, 174,
+				128, 231, 137, 136
+			};
+			string name = Encoding.UTF8.GetString(bytes);
+			// createdNew is false when any other process holds a handle with this name.
+			instanceMutex = new Mutex(initiallyOwned: true, name, out var createdNew);
+			if (!createdNew)
+			{
+				MessageBox.Show(LookupTables.F());
+				LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFG(), new object[0]));
+				return;
+			}
+			// Ownership is released at once, but the static field keeps the handle open, so the
+			// name stays taken until the process exits.
+			instanceMutex.ReleaseMutex();
+		}
+		catch (Exception ex)
+		{
+			Exception ex3 = ex;
+			MessageBox.Show(LookupTables.G() + ex3.ToString());
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFE(), ex3));
+			return;
+		}
+		CM.C();
+		// With explicit shutdown, closing a window does not end the app; LoginWindow calls
+		// Shutdown itself.
+		MainApplication mainApplication = new MainApplication
+		{
+			ShutdownMode = ShutdownMode.OnExplicitShutdown
+		};
+		mainApplication.DispatcherUnhandledException += OnDispatcherUnhandledException;
+		mainApplication.Exit += OnExit;
+		mainApplication.InitializeComponent();
+		mainApplication.Run();
+		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFH(), new object[0]));
+	}
+
+	private static void KillPreviousInstance(string[] args)
+	{
+		try
+		{
+			// args[0] is a positive process id to kill. Optional args[1] is a start time in ticks;
+			// the elapsed seconds are written in current-culture format, e.g. ticks taken 2.5 s
+			// earlier give "2.5".
+			if (args.Length != 0 && int.TryParse(args[0], out var result) && result > 0)
+			{
+				// Throws if no process has that id. The catch logs the error and start-up
+				// continues.
+				Process.GetProcessById(result).Kill();
+				if (args.Length > 1 && long.TryParse(args[1], out var result2) && result2 > 0)
+				{
+					DateTime dateTime = new DateTime(result2);
+					File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LookupTables.H()), DateTime.Now.Subtract(dateTime).TotalSeconds.ToString());
+				}
+				LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFI(), new object[0]));
+			}
+		}
+		catch (Exception ex)
+		{
+			Exception ex2 = ex;
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFJ(), new object[0]));
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFM(), ex2));
+		}
+	}
+
+	private static void OnDispatcherUnhandledException(object sender, DispatcherUnhandledExceptionEventArgs e)
+	{
+		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFK(), new object[0]));
+		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFM(), e.Exception));
+		// The exception is marked handled, so UI-thread exceptions are only logged and the app
+		// keeps running.
+		e.Handled = true;
+	}
+
+	private static void OnExit(object sender, ExitEventArgs e)
+	{
+		LoggerHub.GetFirstLogger().Error((FormatMessageHandler obj) => obj(LookupTables.BFL(), new object[0]));
+	}
+}
