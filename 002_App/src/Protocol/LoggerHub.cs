@@ -15,29 +15,29 @@ internal class LoggerHub
 	/// </summary>
 	private Lazy<ILog> firstLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.DK()));
 
-	private Lazy<ILog> secondLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BDO()));
+	private Lazy<ILog> secondLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString768()));
 
-	private Lazy<ILog> thirdLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BET()));
+	private Lazy<ILog> thirdLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString799()));
 
-	private Lazy<ILog> fourthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BEU()));
+	private Lazy<ILog> fourthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString800()));
 
-	private Lazy<ILog> fifthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BEV()));
+	private Lazy<ILog> fifthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString801()));
 
-	private Lazy<ILog> sixthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BDN()));
+	private Lazy<ILog> sixthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString767()));
 
 	private Lazy<ILog> seventhLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BAU()));
 
-	private Lazy<ILog> eighthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BEW()));
+	private Lazy<ILog> eighthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString802()));
 
-	private Lazy<ILog> ninthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BEX()));
+	private Lazy<ILog> ninthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString803()));
 
-	private Lazy<ILog> tenthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BEY()));
+	private Lazy<ILog> tenthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString804()));
 
-	private Lazy<ILog> eleventhLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BEZ()));
+	private Lazy<ILog> eleventhLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString805()));
 
-	private Lazy<ILog> twelfthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BFA()));
+	private Lazy<ILog> twelfthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString806()));
 
-	private Lazy<ILog> thirteenthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.BFB()));
+	private Lazy<ILog> thirteenthLogger = new Lazy<ILog>(() => LogManager.GetLogger(LookupTables.GetString807()));
 
 	/// <summary>
 	/// Lazy&lt;T&gt; with the default constructor is thread-safe, so concurrent callers all receive

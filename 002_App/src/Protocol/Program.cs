@@ -40,7 +40,7 @@ internal static class Program
 	private static void Main(string[] args)
 	{
 		LogConfigurator.ConfigureLogging();
-		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFC(), string.Join(LookupTables.WV(), args ?? new string[0])));
+		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString808(), string.Join(LookupTables.StringAt593(), args ?? new string[0])));
 		// The process being replaced must be killed before the same-path check, or it would be
 		// found and this process would exit.
 		KillPreviousInstance(args);
@@ -55,7 +55,7 @@ internal static class Program
 				// processes it cannot read, which lands in the catch and also aborts start-up.
 				if (p.Id != currentProcess.Id && p.MainModule.FileName == currentProcess.MainModule.FileName)
 				{
-					LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFF(), new object[0]));
+					LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString811(), new object[0]));
 					return;
 				}
 			}
@@ -63,7 +63,7 @@ internal static class Program
 		catch (Exception ex)
 		{
 			Exception ex2 = ex;
-			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFD(), ex2));
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString809(), ex2));
 			return;
 		}
 		try
@@ -82,7 +82,7 @@ internal static class Program
 			if (!createdNew)
 			{
 				MessageBox.Show(LookupTables.F());
-				LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFG(), new object[0]));
+				LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString812(), new object[0]));
 				return;
 			}
 			// Ownership is released at once, but the static field keeps the handle open, so the
@@ -93,7 +93,7 @@ internal static class Program
 		{
 			Exception ex3 = ex;
 			MessageBox.Show(LookupTables.G() + ex3.ToString());
-			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFE(), ex3));
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString810(), ex3));
 			return;
 		}
 		CM.C();
@@ -107,7 +107,7 @@ internal static class Program
 		mainApplication.Exit += OnExit;
 		mainApplication.InitializeComponent();
 		mainApplication.Run();
-		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFH(), new object[0]));
+		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString813(), new object[0]));
 	}
 
 	private static void KillPreviousInstance(string[] args)
@@ -127,21 +127,21 @@ internal static class Program
 					DateTime dateTime = new DateTime(result2);
 					File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LookupTables.H()), DateTime.Now.Subtract(dateTime).TotalSeconds.ToString());
 				}
-				LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFI(), new object[0]));
+				LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString814(), new object[0]));
 			}
 		}
 		catch (Exception ex)
 		{
 			Exception ex2 = ex;
-			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFJ(), new object[0]));
-			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFM(), ex2));
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString815(), new object[0]));
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString818(), ex2));
 		}
 	}
 
 	private static void OnDispatcherUnhandledException(object sender, DispatcherUnhandledExceptionEventArgs e)
 	{
-		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFK(), new object[0]));
-		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.BFM(), e.Exception));
+		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString816(), new object[0]));
+		LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString818(), e.Exception));
 		// The exception is marked handled, so UI-thread exceptions are only logged and the app
 		// keeps running.
 		e.Handled = true;
@@ -149,6 +149,6 @@ internal static class Program
 
 	private static void OnExit(object sender, ExitEventArgs e)
 	{
-		LoggerHub.GetFirstLogger().Error((FormatMessageHandler obj) => obj(LookupTables.BFL(), new object[0]));
+		LoggerHub.GetFirstLogger().Error((FormatMessageHandler obj) => obj(LookupTables.GetString817(), new object[0]));
 	}
 }

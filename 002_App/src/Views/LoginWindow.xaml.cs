@@ -32,6 +32,8 @@ public partial class LoginWindow : Window
 	private void OnWindowLoaded(object sender, RoutedEventArgs e)
 	{
 		base.MouseDown += OnWindowMouseDown;
+		// A PasswordBox's Password can't be bound, so the remembered key is shown from here.
+		PasswordInput.Password = GetViewModel().AccountKey;
 	}
 
 	private void OnWindowKeyDown(object sender, KeyEventArgs e)

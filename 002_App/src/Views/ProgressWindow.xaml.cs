@@ -32,7 +32,7 @@ public partial class ProgressWindow : Window
 	public ProgressWindow()
 	{
 		InitializeComponent();
-		base.Icon = Imaging.CreateBitmapSourceFromHIcon(App.Logging.BU.A().Handle, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
+		base.Icon = Imaging.CreateBitmapSourceFromHIcon(App.Logging.AppInfo.GetIcon().Handle, System.Windows.Int32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
 		Loaded += OnWindowLoaded;
 		base.Closing += OnWindowClosing;
 		worker = new BackgroundWorker();

@@ -100,21 +100,21 @@ namespace App.Logging
                 List<long> drawn = new List<long>();
                 if (messageId < 23325)
                 {
-                    drawn.Add(openResult.EUM);
-                    drawn.Add(openResult.EUN);
-                    drawn.Add(openResult.EUO);
+                    drawn.Add(openResult.Number1);
+                    drawn.Add(openResult.Number2);
+                    drawn.Add(openResult.Number3);
                 }
                 else if (messageId < 23335)
                 {
-                    drawn.Add(openResult.EUN);
-                    drawn.Add(openResult.EUO);
-                    drawn.Add(openResult.EUP);
+                    drawn.Add(openResult.Number2);
+                    drawn.Add(openResult.Number3);
+                    drawn.Add(openResult.Number4);
                 }
                 else
                 {
-                    drawn.Add(openResult.EUO);
-                    drawn.Add(openResult.EUP);
-                    drawn.Add(openResult.EUQ);
+                    drawn.Add(openResult.Number3);
+                    drawn.Add(openResult.Number4);
+                    drawn.Add(openResult.Number5);
                 }
 
                 // The draw must have exactly two distinct values, meaning one value is repeated.
@@ -146,21 +146,21 @@ namespace App.Logging
                 List<long> drawn = new List<long>();
                 if (messageId < 23624)
                 {
-                    drawn.Add(openResult.EUM);
-                    drawn.Add(openResult.EUN);
-                    drawn.Add(openResult.EUO);
+                    drawn.Add(openResult.Number1);
+                    drawn.Add(openResult.Number2);
+                    drawn.Add(openResult.Number3);
                 }
                 else if (messageId < 23634)
                 {
-                    drawn.Add(openResult.EUN);
-                    drawn.Add(openResult.EUO);
-                    drawn.Add(openResult.EUP);
+                    drawn.Add(openResult.Number2);
+                    drawn.Add(openResult.Number3);
+                    drawn.Add(openResult.Number4);
                 }
                 else
                 {
-                    drawn.Add(openResult.EUO);
-                    drawn.Add(openResult.EUP);
-                    drawn.Add(openResult.EUQ);
+                    drawn.Add(openResult.Number3);
+                    drawn.Add(openResult.Number4);
+                    drawn.Add(openResult.Number5);
                 }
 
                 // All three drawn values must differ. A draw with any repeat loses here regardless
@@ -192,26 +192,26 @@ namespace App.Logging
                         switch (messageId)
                         {
                             case 1200:
-                                // Code 101 wins when the level text equals RL(). Any other text,
+                                // Code 101 wins when the level text equals BigText(). Any other text,
                                 // whatever it is, counts as 102.
-                                expected = openResult.PairSumLevel == LookupTables.RL() ? 101 : 102;
+                                expected = openResult.PairSumLevel == LookupTables.BigText() ? 101 : 102;
                                 break;
                             case 12300:
-                                expected = openResult.TripleSumLevel == LookupTables.RL() ? 101 : 102;
+                                expected = openResult.TripleSumLevel == LookupTables.BigText() ? 101 : 102;
                                 break;
                             case 12345:
-                                expected = openResult.FiveSumLevel == LookupTables.RL() ? 101 : 102;
+                                expected = openResult.FiveSumLevel == LookupTables.BigText() ? 101 : 102;
                                 break;
                             case 12345678:
-                                expected = openResult.EightSumLevel == LookupTables.RL() ? 101 : 102;
+                                expected = openResult.EightSumLevel == LookupTables.BigText() ? 101 : 102;
                                 break;
                             case 1234567890:
-                                expected = openResult.TwentySumLevel == LookupTables.RL() ? 101 : 102;
+                                expected = openResult.TwentySumLevel == LookupTables.BigText() ? 101 : 102;
                                 break;
                             case 123401:
-                                // EUW 10 with EUX 1 selects the first-three mod-4 state. Every
+                                // MaxNumber 10 with MinNumber 1 selects the first-three mod-4 state. Every
                                 // other configuration uses the first-four state.
-                                if (openResult.EUW == 10 && openResult.EUX == 1)
+                                if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                                 {
                                     // States 3 and 4 map to 101, and states 1 and 2 map to 102.
                                     expected = openResult.FirstTripleMod4 >= 3 ? 101 : 102;
@@ -223,14 +223,14 @@ namespace App.Logging
 
                                 break;
                             default:
-                                // An RM() text voids the bet rather than settling it either way.
+                                // A DrawText() text voids the bet rather than settling it either way.
                                 var valueText = openResult.DescribeValueAt(messageId);
-                                if (valueText == LookupTables.RM())
+                                if (valueText == LookupTables.DrawText())
                                 {
                                     return null;
                                 }
 
-                                expected = valueText == LookupTables.RL() ? 101 : 102;
+                                expected = valueText == LookupTables.BigText() ? 101 : 102;
                                 break;
                         }
 
@@ -240,22 +240,22 @@ namespace App.Logging
                         switch (messageId)
                         {
                             case 1200:
-                                expected = openResult.PairSumParity == LookupTables.RN() ? 103 : 104;
+                                expected = openResult.PairSumParity == LookupTables.OddText() ? 103 : 104;
                                 break;
                             case 12300:
-                                expected = openResult.TripleSumParity == LookupTables.RN() ? 103 : 104;
+                                expected = openResult.TripleSumParity == LookupTables.OddText() ? 103 : 104;
                                 break;
                             case 12345:
-                                expected = openResult.FiveSumParity == LookupTables.RN() ? 103 : 104;
+                                expected = openResult.FiveSumParity == LookupTables.OddText() ? 103 : 104;
                                 break;
                             case 12345678:
-                                expected = openResult.EightSumParity == LookupTables.RN() ? 103 : 104;
+                                expected = openResult.EightSumParity == LookupTables.OddText() ? 103 : 104;
                                 break;
                             case 1234567890:
-                                expected = openResult.TwentySumParity == LookupTables.RN() ? 103 : 104;
+                                expected = openResult.TwentySumParity == LookupTables.OddText() ? 103 : 104;
                                 break;
                             case 123401:
-                                if (openResult.EUW == 10 && openResult.EUX == 1)
+                                if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                                 {
                                     // Integer division sends states 2 and 3 to 103 (2/2 = 1 and
                                     // 3/2 = 1). It sends states 1 and 4 to 104 (1/2 = 0 and 4/2 =
@@ -270,12 +270,12 @@ namespace App.Logging
                                 break;
                             default:
                                 var parityText = openResult.DescribeParityAt(messageId);
-                                if (parityText == LookupTables.RM())
+                                if (parityText == LookupTables.DrawText())
                                 {
                                     return null;
                                 }
 
-                                expected = parityText == LookupTables.RN() ? 103 : 104;
+                                expected = parityText == LookupTables.OddText() ? 103 : 104;
                                 break;
                         }
 
@@ -283,48 +283,48 @@ namespace App.Logging
                     case 105:
                     case 106:
                     case 107:
-                        // The bet type 1–5 picks which pair of positions is compared. EUW/EUX pick
+                        // The bet type 1–5 picks which pair of positions is compared. MaxNumber/MinNumber pick
                         // which pairing applies. Under a configuration not listed for bet type 1,
                         // expected stays -1 and the bet loses.
                         switch (messageId)
                         {
                             case 1:
-                                if (openResult.EUW == 10 && openResult.EUX == 1)
+                                if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                                 {
-                                    expected = openResult.FirstVsTenthOrder == LookupTables.RO() ? 105 : 106;
+                                    expected = openResult.FirstVsTenthOrder == LookupTables.AboveText() ? 105 : 106;
                                 }
-                                else if (openResult.EUW == 20 && openResult.EUX == 1)
+                                else if (openResult.MaxNumber == 20 && openResult.MinNumber == 1)
                                 {
-                                    expected = openResult.FirstVsEighthOrder == LookupTables.RO() ? 105 : 106;
+                                    expected = openResult.FirstVsEighthOrder == LookupTables.AboveText() ? 105 : 106;
                                 }
-                                else if (openResult.EUW == 9 && openResult.EUX == 0)
+                                else if (openResult.MaxNumber == 9 && openResult.MinNumber == 0)
                                 {
-                                    // Code 107 is a tie bet, and it exists only under EUW 9 with
-                                    // EUX 0. It wins exactly when the order text is RM(). Under
+                                    // Code 107 is a tie bet, and it exists only under MaxNumber 9 with
+                                    // MinNumber 0. It wins exactly when the order text is DrawText(). Under
                                     // the other configurations 107 is never derived, so it loses.
                                     if (number == 107)
                                     {
-                                        return openResult.FirstVsFifthOrder == LookupTables.RM();
+                                        return openResult.FirstVsFifthOrder == LookupTables.DrawText();
                                     }
 
                                     // A tie voids the 105 and 106 bets placed on this pair.
-                                    if (openResult.FirstVsFifthOrder == LookupTables.RM())
+                                    if (openResult.FirstVsFifthOrder == LookupTables.DrawText())
                                     {
                                         return null;
                                     }
 
-                                    expected = openResult.FirstVsFifthOrder == LookupTables.RO() ? 105 : 106;
+                                    expected = openResult.FirstVsFifthOrder == LookupTables.AboveText() ? 105 : 106;
                                 }
 
                                 break;
                             case 2:
-                                if (openResult.EUW == 10 && openResult.EUX == 1)
+                                if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                                 {
-                                    expected = openResult.SecondVsNinthOrder == LookupTables.RO() ? 105 : 106;
+                                    expected = openResult.SecondVsNinthOrder == LookupTables.AboveText() ? 105 : 106;
                                 }
-                                else if (openResult.EUW == 20 && openResult.EUX == 1)
+                                else if (openResult.MaxNumber == 20 && openResult.MinNumber == 1)
                                 {
-                                    expected = openResult.SecondVsSeventhOrder == LookupTables.RO() ? 105 : 106;
+                                    expected = openResult.SecondVsSeventhOrder == LookupTables.AboveText() ? 105 : 106;
                                 }
                                 else
                                 {
@@ -335,13 +335,13 @@ namespace App.Logging
 
                                 break;
                             case 3:
-                                if (openResult.EUW == 10 && openResult.EUX == 1)
+                                if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                                 {
-                                    expected = openResult.ThirdVsEighthOrder == LookupTables.RO() ? 105 : 106;
+                                    expected = openResult.ThirdVsEighthOrder == LookupTables.AboveText() ? 105 : 106;
                                 }
-                                else if (openResult.EUW == 20 && openResult.EUX == 1)
+                                else if (openResult.MaxNumber == 20 && openResult.MinNumber == 1)
                                 {
-                                    expected = openResult.ThirdVsSixthOrder == LookupTables.RO() ? 105 : 106;
+                                    expected = openResult.ThirdVsSixthOrder == LookupTables.AboveText() ? 105 : 106;
                                 }
                                 else
                                 {
@@ -350,13 +350,13 @@ namespace App.Logging
 
                                 break;
                             case 4:
-                                if (openResult.EUW == 10 && openResult.EUX == 1)
+                                if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                                 {
-                                    expected = openResult.FourthVsSeventhOrder == LookupTables.RO() ? 105 : 106;
+                                    expected = openResult.FourthVsSeventhOrder == LookupTables.AboveText() ? 105 : 106;
                                 }
-                                else if (openResult.EUW == 20 && openResult.EUX == 1)
+                                else if (openResult.MaxNumber == 20 && openResult.MinNumber == 1)
                                 {
-                                    expected = openResult.FourthVsFifthOrder == LookupTables.RO() ? 105 : 106;
+                                    expected = openResult.FourthVsFifthOrder == LookupTables.AboveText() ? 105 : 106;
                                 }
                                 else
                                 {
@@ -367,7 +367,7 @@ namespace App.Logging
                             case 5:
                                 // Bet type 5 applies the same comparison under every
                                 // configuration.
-                                expected = openResult.FifthVsSixthOrder == LookupTables.RO() ? 105 : 106;
+                                expected = openResult.FifthVsSixthOrder == LookupTables.AboveText() ? 105 : 106;
                                 break;
                             default:
                                 // Any other bet type leaves expected at -1, so the bet loses.
@@ -381,29 +381,29 @@ namespace App.Logging
                     case 111:
                     case 112:
                         // Bet types 123, 234 and 345 pick the first, middle or last three balls. A
-                        // pattern text matching none of RP()–RT() leaves -1, which loses, and so
+                        // pattern text matching none of TripleSameText()–MixedText() leaves -1, which loses, and so
                         // do all other bet types.
                         switch (messageId)
                         {
                             case 123:
                                 string firstPattern = openResult.FirstTriplePattern;
-                                if (firstPattern == LookupTables.RP())
+                                if (firstPattern == LookupTables.TripleSameText())
                                 {
                                     expected = 108;
                                 }
-                                else if (firstPattern == LookupTables.RQ())
+                                else if (firstPattern == LookupTables.PairSameText())
                                 {
                                     expected = 109;
                                 }
-                                else if (firstPattern == LookupTables.RR())
+                                else if (firstPattern == LookupTables.StraightText())
                                 {
                                     expected = 110;
                                 }
-                                else if (firstPattern == LookupTables.RS())
+                                else if (firstPattern == LookupTables.HalfStraightText())
                                 {
                                     expected = 111;
                                 }
-                                else if (firstPattern == LookupTables.RT())
+                                else if (firstPattern == LookupTables.MixedText())
                                 {
                                     expected = 112;
                                 }
@@ -411,23 +411,23 @@ namespace App.Logging
                                 break;
                             case 234:
                                 string secondPattern = openResult.SecondTriplePattern;
-                                if (secondPattern == LookupTables.RP())
+                                if (secondPattern == LookupTables.TripleSameText())
                                 {
                                     expected = 108;
                                 }
-                                else if (secondPattern == LookupTables.RQ())
+                                else if (secondPattern == LookupTables.PairSameText())
                                 {
                                     expected = 109;
                                 }
-                                else if (secondPattern == LookupTables.RR())
+                                else if (secondPattern == LookupTables.StraightText())
                                 {
                                     expected = 110;
                                 }
-                                else if (secondPattern == LookupTables.RS())
+                                else if (secondPattern == LookupTables.HalfStraightText())
                                 {
                                     expected = 111;
                                 }
-                                else if (secondPattern == LookupTables.RT())
+                                else if (secondPattern == LookupTables.MixedText())
                                 {
                                     expected = 112;
                                 }
@@ -435,23 +435,23 @@ namespace App.Logging
                                 break;
                             case 345:
                                 string thirdPattern = openResult.ThirdTriplePattern;
-                                if (thirdPattern == LookupTables.RP())
+                                if (thirdPattern == LookupTables.TripleSameText())
                                 {
                                     expected = 108;
                                 }
-                                else if (thirdPattern == LookupTables.RQ())
+                                else if (thirdPattern == LookupTables.PairSameText())
                                 {
                                     expected = 109;
                                 }
-                                else if (thirdPattern == LookupTables.RR())
+                                else if (thirdPattern == LookupTables.StraightText())
                                 {
                                     expected = 110;
                                 }
-                                else if (thirdPattern == LookupTables.RS())
+                                else if (thirdPattern == LookupTables.HalfStraightText())
                                 {
                                     expected = 111;
                                 }
-                                else if (thirdPattern == LookupTables.RT())
+                                else if (thirdPattern == LookupTables.MixedText())
                                 {
                                     expected = 112;
                                 }
@@ -464,27 +464,27 @@ namespace App.Logging
                     case 114:
                     case 115:
                     case 116:
-                        // Column bets settle only under EUW 20 with EUX 1. Every other
+                        // Column bets settle only under MaxNumber 20 with MinNumber 1. Every other
                         // configuration leaves -1, which loses.
-                        if (openResult.EUW != 20 || openResult.EUX != 1)
+                        if (openResult.MaxNumber != 20 || openResult.MinNumber != 1)
                         {
                             break;
                         }
 
                         string column = openResult.DescribeColumn(number);
-                        if (column == LookupTables.RU())
+                        if (column == LookupTables.Column1Text())
                         {
                             expected = 113;
                         }
-                        else if (column == LookupTables.RV())
+                        else if (column == LookupTables.Column2Text())
                         {
                             expected = 114;
                         }
-                        else if (column == LookupTables.RW())
+                        else if (column == LookupTables.Column3Text())
                         {
                             expected = 115;
                         }
-                        else if (column == LookupTables.RX())
+                        else if (column == LookupTables.Column4Text())
                         {
                             expected = 116;
                         }
@@ -493,23 +493,23 @@ namespace App.Logging
                     case 117:
                     case 118:
                     case 119:
-                        // Group bets follow the same rule: they settle only under EUW 20 with EUX
+                        // Group bets follow the same rule: they settle only under MaxNumber 20 with MinNumber
                         // 1.
-                        if (openResult.EUW != 20 || openResult.EUX != 1)
+                        if (openResult.MaxNumber != 20 || openResult.MinNumber != 1)
                         {
                             break;
                         }
 
                         string group = openResult.DescribeGroup(number);
-                        if (group == LookupTables.RY())
+                        if (group == LookupTables.Group1Text())
                         {
                             expected = 117;
                         }
-                        else if (group == LookupTables.RZ())
+                        else if (group == LookupTables.Group2Text())
                         {
                             expected = 118;
                         }
-                        else if (group == LookupTables.SA())
+                        else if (group == LookupTables.Group3Text())
                         {
                             expected = 119;
                         }
@@ -521,25 +521,25 @@ namespace App.Logging
                         // other bet type asks DescribeLowerHalf with the chosen code.
                         if (messageId == 12345)
                         {
-                            expected = openResult.FiveSumBand == LookupTables.SB() ? 120 : 121;
+                            expected = openResult.FiveSumBand == LookupTables.HighText() ? 120 : 121;
                         }
                         else if (messageId == 12345678)
                         {
-                            expected = openResult.EightSumHalf == LookupTables.SB() ? 120 : 121;
+                            expected = openResult.EightSumHalf == LookupTables.HighText() ? 120 : 121;
                         }
                         else if (messageId == 123456789)
                         {
-                            expected = openResult.TenSumBand == LookupTables.SB() ? 120 : 121;
+                            expected = openResult.TenSumBand == LookupTables.HighText() ? 120 : 121;
                         }
                         else
                         {
-                            expected = openResult.DescribeLowerHalf(number) == LookupTables.SB() ? 120 : 121;
+                            expected = openResult.DescribeLowerHalf(number) == LookupTables.HighText() ? 120 : 121;
                         }
 
                         break;
                     case 143:
                     case 144:
-                        var isExist = openResult.DescribeDigitSum(number) == LookupTables.SC();
+                        var isExist = openResult.DescribeDigitSum(number) == LookupTables.OddDigitSumText();
                         expected = isExist ? 143 : 144;
                         break;
                     case 140:
@@ -548,16 +548,16 @@ namespace App.Logging
                         string bf = string.Empty;
                         // Only configurations 21/1 and 27/0 fill bf. Under any other configuration
                         // it stays string.Empty when it reaches the comparisons.
-                        if (openResult.EUW == 21 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 21 && openResult.MinNumber == 1)
                         {
                             bf = openResult.DescribeCycle3(number);
                         }
-                        else if (openResult.EUW == 27 && openResult.EUX == 0)
+                        else if (openResult.MaxNumber == 27 && openResult.MinNumber == 0)
                         {
                             bf = openResult.DescribeCycle8(number);
                         }
 
-                        expected = bf == LookupTables.SD() ? 140 : bf == LookupTables.SE() ? 142 : 141;
+                        expected = bf == LookupTables.CycleAText() ? 140 : bf == LookupTables.CycleBText() ? 142 : 141;
                         break;
                     case 138:
                     case 139:
@@ -570,11 +570,11 @@ namespace App.Logging
                     case 137:
                         // Each range text maps to one code from 133 to 137. Text matching none of
                         // them leaves -1, which loses.
-                        expected = openResult.TwentySumRange == LookupTables.SF() ? 133 :
-                            openResult.TwentySumRange == LookupTables.SG() ? 134 :
-                            openResult.TwentySumRange == LookupTables.SH() ? 135 :
-                            openResult.TwentySumRange == LookupTables.SI() ? 136 :
-                            openResult.TwentySumRange == LookupTables.SJ() ? 137 : -1;
+                        expected = openResult.TwentySumRange == LookupTables.Range1Text() ? 133 :
+                            openResult.TwentySumRange == LookupTables.Range2Text() ? 134 :
+                            openResult.TwentySumRange == LookupTables.Range3Text() ? 135 :
+                            openResult.TwentySumRange == LookupTables.Range4Text() ? 136 :
+                            openResult.TwentySumRange == LookupTables.Range5Text() ? 137 : -1;
                         break;
                     case 122:
                         // Only a twenty-ball sum of exactly 810 wins. Any other sum loses.
@@ -585,12 +585,12 @@ namespace App.Logging
                     case 125:
                     case 126:
                         // The level text comes first and the parity text second. The combined keys
-                        // SK()–SN() must be built in that same order to match.
+                        // StringAt478()–StringAt481() must be built in that same order to match.
                         var str = openResult.TwentySumLevel + openResult.TwentySumParity;
-                        expected = str == LookupTables.SK() ? 123 :
-                            str == LookupTables.SL() ? 124 :
-                            str == LookupTables.SM() ? 125 :
-                            str == LookupTables.SN() ? 126 :
+                        expected = str == LookupTables.StringAt478() ? 123 :
+                            str == LookupTables.StringAt479() ? 124 :
+                            str == LookupTables.StringAt480() ? 125 :
+                            str == LookupTables.StringAt481() ? 126 :
                             -1;
                         break;
                     case 127:
@@ -622,7 +622,7 @@ namespace App.Logging
                     case 146:
                     case 147:
                     case 148:
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             expected = openResult.FirstTripleMod4;
                         }
@@ -634,7 +634,7 @@ namespace App.Logging
                         break;
                     case 149:
                         int state149 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state149 = openResult.FirstTripleMod4;
                         }
@@ -648,7 +648,7 @@ namespace App.Logging
                         break;
                     case 150:
                         int state150 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state150 = openResult.FirstTripleMod4;
                         }
@@ -672,7 +672,7 @@ namespace App.Logging
                         break;
                     case 151:
                         int state151 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state151 = openResult.FirstTripleMod4;
                         }
@@ -686,7 +686,7 @@ namespace App.Logging
                         break;
                     case 152:
                         int state152 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state152 = openResult.FirstTripleMod4;
                         }
@@ -700,7 +700,7 @@ namespace App.Logging
                         break;
                     case 153:
                         int state153 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state153 = openResult.FirstTripleMod4;
                         }
@@ -725,7 +725,7 @@ namespace App.Logging
                         break;
                     case 154:
                         int state154 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state154 = openResult.FirstTripleMod4;
                         }
@@ -745,7 +745,7 @@ namespace App.Logging
                         break;
                     case 155:
                         int state155 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state155 = openResult.FirstTripleMod4;
                         }
@@ -765,7 +765,7 @@ namespace App.Logging
                         break;
                     case 156:
                         int state156 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state156 = openResult.FirstTripleMod4;
                         }
@@ -785,7 +785,7 @@ namespace App.Logging
                         break;
                     case 157:
                         int state157 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state157 = openResult.FirstTripleMod4;
                         }
@@ -805,7 +805,7 @@ namespace App.Logging
                         break;
                     case 158:
                         int state158 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state158 = openResult.FirstTripleMod4;
                         }
@@ -825,7 +825,7 @@ namespace App.Logging
                         break;
                     case 159:
                         int state159 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state159 = openResult.FirstTripleMod4;
                         }
@@ -845,7 +845,7 @@ namespace App.Logging
                         break;
                     case 160:
                         int state160 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state160 = openResult.FirstTripleMod4;
                         }
@@ -865,7 +865,7 @@ namespace App.Logging
                         break;
                     case 161:
                         int state161 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state161 = openResult.FirstTripleMod4;
                         }
@@ -885,7 +885,7 @@ namespace App.Logging
                         break;
                     case 162:
                         int state162 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state162 = openResult.FirstTripleMod4;
                         }
@@ -905,7 +905,7 @@ namespace App.Logging
                         break;
                     case 163:
                         int state163 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state163 = openResult.FirstTripleMod4;
                         }
@@ -925,7 +925,7 @@ namespace App.Logging
                         break;
                     case 164:
                         int state164 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state164 = openResult.FirstTripleMod4;
                         }
@@ -947,7 +947,7 @@ namespace App.Logging
                     case 166:
                     case 167:
                     case 168:
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             expected = openResult.FirstTripleMod4;
                         }
@@ -959,7 +959,7 @@ namespace App.Logging
                         break;
                     case 169:
                         int state169 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state169 = openResult.FirstTripleMod4;
                         }
@@ -973,7 +973,7 @@ namespace App.Logging
                         break;
                     case 170:
                         int state170 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state170 = openResult.FirstTripleMod4;
                         }
@@ -998,7 +998,7 @@ namespace App.Logging
                         break;
                     case 171:
                         int state171 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state171 = openResult.FirstTripleMod4;
                         }
@@ -1023,7 +1023,7 @@ namespace App.Logging
                         break;
                     case 172:
                         int state172 = 0;
-                        if (openResult.EUW == 10 && openResult.EUX == 1)
+                        if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
                             state172 = openResult.FirstTripleMod4;
                         }
@@ -1037,45 +1037,45 @@ namespace App.Logging
                         break;
                     case 173:
                         // Wins only when the first three balls are all equal.
-                        return openResult.EUM == openResult.EUN && openResult.EUN == openResult.EUO;
+                        return openResult.Number1 == openResult.Number2 && openResult.Number2 == openResult.Number3;
                 }
 
                 return number == expected;
             }
 
             // From here on, the chosen value is compared directly with a drawn value or a sum. Bet
-            // types 1–10 are the positions EUM to EUV, and 11–21 are the bonus values.
+            // types 1–10 are the positions Number1 to Number10, and 11–21 are the bonus values.
             switch (messageId)
             {
                 case 1:
-                    expected = openResult.EUM;
+                    expected = openResult.Number1;
                     break;
                 case 2:
-                    expected = openResult.EUN;
+                    expected = openResult.Number2;
                     break;
                 case 3:
-                    expected = openResult.EUO;
+                    expected = openResult.Number3;
                     break;
                 case 4:
-                    expected = openResult.EUP;
+                    expected = openResult.Number4;
                     break;
                 case 5:
-                    expected = openResult.EUQ;
+                    expected = openResult.Number5;
                     break;
                 case 6:
-                    expected = openResult.EUR;
+                    expected = openResult.Number6;
                     break;
                 case 7:
-                    expected = openResult.EUS;
+                    expected = openResult.Number7;
                     break;
                 case 8:
-                    expected = openResult.EUT;
+                    expected = openResult.Number8;
                     break;
                 case 9:
-                    expected = openResult.EUU;
+                    expected = openResult.Number9;
                     break;
                 case 10:
-                    expected = openResult.EUV;
+                    expected = openResult.Number10;
                     break;
                 case 11:
                     expected = openResult.Bonus1;
@@ -1119,11 +1119,11 @@ namespace App.Logging
                 case 12301:
                     // Wins when any of the first three balls equals the chosen value, in any
                     // position.
-                    return openResult.EUM == number || openResult.EUN == number || openResult.EUO == number;
+                    return openResult.Number1 == number || openResult.Number2 == number || openResult.Number3 == number;
                 case 12302:
                     // The three balls are compared as a three-digit number in draw order. A draw
                     // of 1,2,3 needs a chosen 123. A draw of 0,2,3 gives 23.
-                    return (openResult.EUM * 100 + openResult.EUN * 10 + openResult.EUO) == number;
+                    return (openResult.Number1 * 100 + openResult.Number2 * 10 + openResult.Number3) == number;
                 case 12304:
                     expected = openResult.TripleSum;
                     break;

@@ -45,30 +45,30 @@ namespace App.Logging
             {
                 // The group lists are checked in this order, so a group value found in more than
                 // one list gets the number of the first list.
-                if (group == LookupTables.LK() || group == LookupTables.LM() || group == LookupTables.NW() ||
-                    group == LookupTables.LN() || group == LookupTables.LU() || group == LookupTables.LX() ||
-                    group == LookupTables.LY() || group == LookupTables.LZ() || group == LookupTables.MD() ||
-                    group == LookupTables.MF() || group == LookupTables.MK() || group == LookupTables.MN() ||
-                    group == LookupTables.MR() || group == LookupTables.MZ() || group == LookupTables.ND() ||
-                    group == LookupTables.NH() || group == LookupTables.NK() || group == LookupTables.NP() ||
-                    group == LookupTables.NS() || group == LookupTables.NT() || group == LookupTables.NX() ||
-                    group == LookupTables.OA() || group == LookupTables.OC() || group == LookupTables.OD() ||
-                    group == LookupTables.OH() || group == LookupTables.OJ())
+                if (group == LookupTables.GetString296() || group == LookupTables.GetString298() || group == LookupTables.GetString360() ||
+                    group == LookupTables.GetString299() || group == LookupTables.GetString306() || group == LookupTables.GetString309() ||
+                    group == LookupTables.GetString310() || group == LookupTables.GetString311() || group == LookupTables.GetString315() ||
+                    group == LookupTables.GetString317() || group == LookupTables.GetString322() || group == LookupTables.GetString325() ||
+                    group == LookupTables.GetString329() || group == LookupTables.GetString337() || group == LookupTables.GetString341() ||
+                    group == LookupTables.GetString345() || group == LookupTables.GetString348() || group == LookupTables.GetString353() ||
+                    group == LookupTables.GetString356() || group == LookupTables.GetString357() || group == LookupTables.GetString361() ||
+                    group == LookupTables.GetString364() || group == LookupTables.GetString366() || group == LookupTables.GetString367() ||
+                    group == LookupTables.GetString371() || group == LookupTables.GetString373())
                 {
                     result = 12345;
                 }
-                else if (group == LookupTables.LR() || group == LookupTables.LS() || group == LookupTables.LT() ||
-                    group == LookupTables.MO() || group == LookupTables.MS() || group == LookupTables.NB() ||
-                    group == LookupTables.NQ())
+                else if (group == LookupTables.GetString303() || group == LookupTables.GetString304() || group == LookupTables.GetString305() ||
+                    group == LookupTables.GetString326() || group == LookupTables.GetString330() || group == LookupTables.GetString339() ||
+                    group == LookupTables.GetString354())
                 {
                     result = 12345678;
                 }
-                else if (group == LookupTables.LV() || group == LookupTables.LW() || group == LookupTables.MB() ||
-                    group == LookupTables.OG())
+                else if (group == LookupTables.GetString307() || group == LookupTables.GetString308() || group == LookupTables.GetString313() ||
+                    group == LookupTables.GetString370())
                 {
                     result = 12300;
                 }
-                else if (group == LookupTables.MA())
+                else if (group == LookupTables.GetString312())
                 {
                     // This and 1234567891 to 1234567894 still fit in an int, whose largest value
                     // is 2147483647.
@@ -99,13 +99,13 @@ namespace App.Logging
             else if (key == LookupTables.UN()) result = 280321;
             else if (key == LookupTables.UO()) result = 280322;
             else if (key == LookupTables.UP()) result = 280323;
-            else if (key == LookupTables.UQ()) result = 1234567891;
-            else if (key == LookupTables.UR()) result = 1234567892;
+            else if (key == LookupTables.StringAt536()) result = 1234567891;
+            else if (key == LookupTables.StringAt537()) result = 1234567892;
             else if (key == LookupTables.US()) result = 1234567893;
             else if (key == LookupTables.UT()) result = 1234567894;
             else if (key == LookupTables.UU()) result = 12301;
             else if (key == LookupTables.UV()) result = 12302;
-            else if (key == LookupTables.UW()) result = 12303;
+            else if (key == LookupTables.StringAt542()) result = 12303;
             else if (key == LookupTables.UX()) result = 12304;
             else if (key == LookupTables.UY()) result = 12305;
             else if (key == LookupTables.UZ()) result = 12306;

@@ -61,47 +61,47 @@ namespace App.Logging
                 // The case labels are not in numeric order. ParseCode must map each label back to
                 // 101 plus its case number, or a round trip changes the value.
                 case 7L:
-                    return LookupTables.StringAt457();
+                    return LookupTables.TripleSameText();
                 case 8L:
-                    return LookupTables.StringAt458();
+                    return LookupTables.PairSameText();
                 case 9L:
-                    return LookupTables.StringAt459();
+                    return LookupTables.StraightText();
                 case 10L:
-                    return LookupTables.StringAt460();
+                    return LookupTables.HalfStraightText();
                 case 11L:
-                    return LookupTables.StringAt461();
+                    return LookupTables.MixedText();
                 case 0L:
-                    return LookupTables.StringAt453();
+                    return LookupTables.BigText();
                 case 1L:
-                    return LookupTables.StringAt595();
+                    return LookupTables.SmallText();
                 case 2L:
-                    return LookupTables.StringAt455();
+                    return LookupTables.OddText();
                 case 3L:
-                    return LookupTables.StringAt596();
+                    return LookupTables.EvenText();
                 case 4L:
-                    return LookupTables.StringAt456();
+                    return LookupTables.AboveText();
                 case 5L:
-                    return LookupTables.StringAt597();
+                    return LookupTables.BelowText();
                 case 6L:
-                    return LookupTables.StringAt454();
+                    return LookupTables.DrawText();
                 case 12L:
-                    return LookupTables.StringAt462();
+                    return LookupTables.Column1Text();
                 case 13L:
-                    return LookupTables.StringAt463();
+                    return LookupTables.Column2Text();
                 case 14L:
-                    return LookupTables.StringAt464();
+                    return LookupTables.Column3Text();
                 case 15L:
-                    return LookupTables.StringAt465();
+                    return LookupTables.Column4Text();
                 case 16L:
-                    return LookupTables.StringAt466();
+                    return LookupTables.Group1Text();
                 case 17L:
-                    return LookupTables.StringAt467();
+                    return LookupTables.Group2Text();
                 case 18L:
-                    return LookupTables.StringAt468();
+                    return LookupTables.Group3Text();
                 case 19L:
-                    return LookupTables.StringAt469();
+                    return LookupTables.HighText();
                 case 20L:
-                    return LookupTables.StringAt598();
+                    return LookupTables.LowText();
                 case 21L:
                     return LookupTables.StringAt599();
                 case 22L:
@@ -125,29 +125,29 @@ namespace App.Logging
                 case 31L:
                     return LookupTables.StringAt537();
                 case 32L:
-                    return LookupTables.StringAt473();
+                    return LookupTables.Range1Text();
                 case 33L:
-                    return LookupTables.StringAt474();
+                    return LookupTables.Range2Text();
                 case 34L:
-                    return LookupTables.StringAt475();
+                    return LookupTables.Range3Text();
                 case 35L:
-                    return LookupTables.StringAt476();
+                    return LookupTables.Range4Text();
                 case 36L:
-                    return LookupTables.StringAt477();
+                    return LookupTables.Range5Text();
                 case 37L:
                     return LookupTables.StringAt604();
                 case 38L:
                     return LookupTables.StringAt605();
                 case 39L:
-                    return LookupTables.StringAt471();
+                    return LookupTables.CycleAText();
                 case 40L:
-                    return LookupTables.StringAt606();
+                    return LookupTables.CycleCText();
                 case 41L:
-                    return LookupTables.StringAt472();
+                    return LookupTables.CycleBText();
                 case 42L:
-                    return LookupTables.StringAt470();
+                    return LookupTables.OddDigitSumText();
                 case 43L:
-                    return LookupTables.StringAt607();
+                    return LookupTables.EvenDigitSumText();
                 case 44L:
                     return LookupTables.StringAt608();
                 case 45L:
@@ -243,7 +243,7 @@ namespace App.Logging
                     }
                     return 169;
                 case 86408775u:
-                    if (!(text == LookupTables.StringAt458()))
+                    if (!(text == LookupTables.PairSameText()))
                     {
                         break;
                     }
@@ -255,19 +255,19 @@ namespace App.Logging
                     }
                     return 132;
                 case 172298494u:
-                    if (!(text == LookupTables.StringAt595()))
+                    if (!(text == LookupTables.SmallText()))
                     {
                         break;
                     }
                     return 102;
                 case 269788460u:
-                    if (!(text == LookupTables.StringAt457()))
+                    if (!(text == LookupTables.TripleSameText()))
                     {
                         break;
                     }
                     return 108;
                 case 307860630u:
-                    if (!(text == LookupTables.StringAt465()))
+                    if (!(text == LookupTables.Column4Text()))
                     {
                         break;
                     }
@@ -279,13 +279,13 @@ namespace App.Logging
                     }
                     return 150;
                 case 425819803u:
-                    if (!(text == LookupTables.StringAt462()))
+                    if (!(text == LookupTables.Column1Text()))
                     {
                         break;
                     }
                     return 113;
                 case 441668910u:
-                    if (!(text == LookupTables.StringAt477()))
+                    if (!(text == LookupTables.Range5Text()))
                     {
                         break;
                     }
@@ -297,31 +297,31 @@ namespace App.Logging
                     }
                     return 129;
                 case 575270854u:
-                    if (!(text == LookupTables.StringAt453()))
+                    if (!(text == LookupTables.BigText()))
                     {
                         break;
                     }
                     return 101;
                 case 638301752u:
-                    if (!(text == LookupTables.StringAt461()))
+                    if (!(text == LookupTables.MixedText()))
                     {
                         break;
                     }
                     return 112;
                 case 677484088u:
-                    if (!(text == LookupTables.StringAt466()))
+                    if (!(text == LookupTables.Group1Text()))
                     {
                         break;
                     }
                     return 117;
                 case 765395735u:
-                    if (!(text == LookupTables.StringAt474()))
+                    if (!(text == LookupTables.Range2Text()))
                     {
                         break;
                     }
                     return 134;
                 case 831577699u:
-                    if (!(text == LookupTables.StringAt475()))
+                    if (!(text == LookupTables.Range3Text()))
                     {
                         break;
                     }
@@ -363,25 +363,25 @@ namespace App.Logging
                     }
                     return 172;
                 case 1230526507u:
-                    if (!(text == LookupTables.StringAt596()))
+                    if (!(text == LookupTables.EvenText()))
                     {
                         break;
                     }
                     return 104;
                 case 1395065724u:
-                    if (!(text == LookupTables.StringAt473()))
+                    if (!(text == LookupTables.Range1Text()))
                     {
                         break;
                     }
                     return 133;
                 case 1403653746u:
-                    if (!(text == LookupTables.StringAt469()))
+                    if (!(text == LookupTables.HighText()))
                     {
                         break;
                     }
                     return 120;
                 case 1415080316u:
-                    if (!(text == LookupTables.StringAt467()))
+                    if (!(text == LookupTables.Group2Text()))
                     {
                         break;
                     }
@@ -467,19 +467,19 @@ namespace App.Logging
                     }
                     return 127;
                 case 1802104389u:
-                    if (!(text == LookupTables.StringAt471()))
+                    if (!(text == LookupTables.CycleAText()))
                     {
                         break;
                     }
                     return 140;
                 case 1930664865u:
-                    if (!(text == LookupTables.StringAt607()))
+                    if (!(text == LookupTables.EvenDigitSumText()))
                     {
                         break;
                     }
                     return 144;
                 case 2043680452u:
-                    if (!(text == LookupTables.StringAt606()))
+                    if (!(text == LookupTables.CycleCText()))
                     {
                         break;
                     }
@@ -499,7 +499,7 @@ namespace App.Logging
                     }
                     return 141;
                 case 2074242666u:
-                    if (!(text == LookupTables.StringAt598()))
+                    if (!(text == LookupTables.LowText()))
                     {
                         break;
                     }
@@ -517,7 +517,7 @@ namespace App.Logging
                     }
                     return 159;
                 case 2102707742u:
-                    if (!(text == LookupTables.StringAt472()))
+                    if (!(text == LookupTables.CycleBText()))
                     {
                         break;
                     }
@@ -553,7 +553,7 @@ namespace App.Logging
                     }
                     return 173;
                 case 2303778283u:
-                    if (!(text == LookupTables.StringAt454()))
+                    if (!(text == LookupTables.DrawText()))
                     {
                         break;
                     }
@@ -565,7 +565,7 @@ namespace App.Logging
                     }
                     return 123;
                 case 2602022612u:
-                    if (!(text == LookupTables.StringAt456()))
+                    if (!(text == LookupTables.AboveText()))
                     {
                         break;
                     }
@@ -609,7 +609,7 @@ namespace App.Logging
                     }
                     return 152;
                 case 3393149905u:
-                    if (!(text == LookupTables.StringAt597()))
+                    if (!(text == LookupTables.BelowText()))
                     {
                         break;
                     }
@@ -621,19 +621,19 @@ namespace App.Logging
                     }
                     return 149;
                 case 3491383724u:
-                    if (!(text == LookupTables.StringAt459()))
+                    if (!(text == LookupTables.StraightText()))
                     {
                         break;
                     }
                     return 110;
                 case 3495505072u:
-                    if (!(text == LookupTables.StringAt455()))
+                    if (!(text == LookupTables.OddText()))
                     {
                         break;
                     }
                     return 103;
                 case 3509938981u:
-                    if (!(text == LookupTables.StringAt460()))
+                    if (!(text == LookupTables.HalfStraightText()))
                     {
                         break;
                     }
@@ -645,7 +645,7 @@ namespace App.Logging
                     }
                     return 171;
                 case 3529060310u:
-                    if (!(text == LookupTables.StringAt463()))
+                    if (!(text == LookupTables.Column2Text()))
                     {
                         break;
                     }
@@ -657,13 +657,13 @@ namespace App.Logging
                     }
                     return 125;
                 case 3658759622u:
-                    if (!(text == LookupTables.StringAt470()))
+                    if (!(text == LookupTables.OddDigitSumText()))
                     {
                         break;
                     }
                     return 143;
                 case 4002031850u:
-                    if (!(text == LookupTables.StringAt476()))
+                    if (!(text == LookupTables.Range4Text()))
                     {
                         break;
                     }
@@ -681,13 +681,13 @@ namespace App.Logging
                     }
                     return 151;
                 case 4169601704u:
-                    if (!(text == LookupTables.StringAt468()))
+                    if (!(text == LookupTables.Group3Text()))
                     {
                         break;
                     }
                     return 119;
                 case 4180975822u:
-                    if (!(text == LookupTables.StringAt464()))
+                    if (!(text == LookupTables.Column3Text()))
                     {
                         break;
                     }

@@ -7,10 +7,12 @@ namespace App.Logging
     {
 		private sealed partial class ExceptionMessageWriter
 		{
+			internal System.Exception Error;
+
 			internal void Write(FormatMessageHandler o)
 			{
 				// The looked-up text is the format string, and Error is its only argument.
-				o(LookupTables.BFM(), this.Error);
+				o(LookupTables.GetString818(), this.Error);
 			}
 		}
 	}

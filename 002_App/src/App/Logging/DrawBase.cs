@@ -37,8 +37,8 @@ namespace App.Logging
         [JsonProperty("n10")]
         private Int32 _meetIssue;
         /// <summary>
-        /// The default of 10 feeds the derived periods. With it, CenterIssue is 10 / 2 + 1 = 6,
-        /// IssueM15 is 6 * 5 = 30 and IssueM18 is 6 * 8 = 48.
+        /// The default of 10 feeds the derived periods. With it, UnitMiddle is 10 / 2 + 1 = 6,
+        /// FiveSumMiddle is 6 * 5 = 30 and EightSumMiddle is 6 * 8 = 48.
         /// </summary>
         [JsonProperty("nx")]
         private Int32 _timeAdjust = 10;
@@ -68,101 +68,101 @@ namespace App.Logging
         public DrawBase() { }
         public DrawBase(string gt)
         {
-            gameType = gt;
+            GameType = gt;
         }
 
-        public DateTime now
+        public DateTime DrawDate
         {
             [DebuggerNonUserCode]
             get { return _now; }
             [DebuggerNonUserCode]
             set { _now = value; }
         }
-        public long nowTime
+        public long DrawId
         {
             [DebuggerNonUserCode]
             get { return _nowTime; }
             [DebuggerNonUserCode]
             set { _nowTime = value; }
         }
-        public int nowIssue
+        public int Number1
         {
             [DebuggerNonUserCode]
             get { return _nowIssue; }
             [DebuggerNonUserCode]
             set { _nowIssue = value; }
         }
-        public int nextIssue
+        public int Number2
         {
             [DebuggerNonUserCode]
             get { return _nextIssue; }
             [DebuggerNonUserCode]
             set { _nextIssue = value; }
         }
-        public int lastIssue
+        public int Number3
         {
             [DebuggerNonUserCode]
             get { return _lastIssue; }
             [DebuggerNonUserCode]
             set { _lastIssue = value; }
         }
-        public int nowYear
+        public int Number4
         {
             [DebuggerNonUserCode]
             get { return _nowYear; }
             [DebuggerNonUserCode]
             set { _nowYear = value; }
         }
-        public int nowDate
+        public int Number5
         {
             [DebuggerNonUserCode]
             get { return _nowDate; }
             [DebuggerNonUserCode]
             set { _nowDate = value; }
         }
-        public int nextDate
+        public int Number6
         {
             [DebuggerNonUserCode]
             get { return _nextDate; }
             [DebuggerNonUserCode]
             set { _nextDate = value; }
         }
-        public int nowSeconds
+        public int Number7
         {
             [DebuggerNonUserCode]
             get { return _nowSeconds; }
             [DebuggerNonUserCode]
             set { _nowSeconds = value; }
         }
-        public int nextSeconds
+        public int Number8
         {
             [DebuggerNonUserCode]
             get { return _nextSeconds; }
             [DebuggerNonUserCode]
             set { _nextSeconds = value; }
         }
-        public int lastSeconds
+        public int Number9
         {
             [DebuggerNonUserCode]
             get { return _lastSeconds; }
             [DebuggerNonUserCode]
             set { _lastSeconds = value; }
         }
-        public int MeetIssue
+        public int Number10
         {
             [DebuggerNonUserCode]
             get { return _meetIssue; }
             [DebuggerNonUserCode]
             set { _meetIssue = value; }
         }
-        public int TimeAdjust
+        public int MaxNumber
         {
             [DebuggerNonUserCode]
             get { return _timeAdjust; }
             [DebuggerNonUserCode]
             set { _timeAdjust = value; }
         }
-        public int MeetStage
+        public int MinNumber
         {
             [DebuggerNonUserCode]
             get { return _meetStage; }
@@ -171,30 +171,30 @@ namespace App.Logging
         }
         /// <summary>
         /// This value is computed lazily on the first read and cached in a serialized field. A
-        /// nonzero stored value is always returned as is. Changing TimeAdjust afterwards does not
-        /// recompute it. Integer division rounds down: TimeAdjust 7 gives 7 / 2 + 1 = 4. When
-        /// TimeAdjust is zero or negative, the result stays 0 and is recomputed on every read.
+        /// nonzero stored value is always returned as is. Changing MaxNumber afterwards does not
+        /// recompute it. Integer division rounds down: MaxNumber 7 gives 7 / 2 + 1 = 4. When
+        /// MaxNumber is zero or negative, the result stays 0 and is recomputed on every read.
         /// </summary>
-        public int CenterIssue
+        public int UnitMiddle
         {
             [DebuggerNonUserCode]
             get
             {
-                if (_centerIssue == 0 && TimeAdjust > 0)
+                if (_centerIssue == 0 && MaxNumber > 0)
                 {
-                    _centerIssue = TimeAdjust / 2 + 1;
+                    _centerIssue = MaxNumber / 2 + 1;
                 }
                 return _centerIssue;
             }
         }
-        public int GameMode
+        public int MiddleLow
         {
             [DebuggerNonUserCode]
             get { return _gameMode; }
             [DebuggerNonUserCode]
             set { _gameMode = value; }
         }
-        public int GameMode168
+        public int MiddleHigh
         {
             [DebuggerNonUserCode]
             get { return _gameMode168; }
@@ -202,17 +202,17 @@ namespace App.Logging
             set { _gameMode168 = value; }
         }
         /// <summary>
-        /// Like CenterIssue, this is derived once and then cached. Setting it to 0 makes the next
-        /// read derive it again from CenterIssue. It stays 0 while CenterIssue is 0.
+        /// Like UnitMiddle, this is derived once and then cached. Setting it to 0 makes the next
+        /// read derive it again from UnitMiddle. It stays 0 while UnitMiddle is 0.
         /// </summary>
-        public int IssueM15
+        public int FiveSumMiddle
         {
             [DebuggerNonUserCode]
             get
             {
-                if (_issueM15 == 0 && CenterIssue > 0)
+                if (_issueM15 == 0 && UnitMiddle > 0)
                 {
-                    _issueM15 = CenterIssue * 5;
+                    _issueM15 = UnitMiddle * 5;
                 }
                 return _issueM15;
             }
@@ -220,23 +220,23 @@ namespace App.Logging
             set { _issueM15 = value; }
         }
         /// <summary>
-        /// This follows the same rule as IssueM15 with a factor of 8, so CenterIssue 4 gives 32.
+        /// This follows the same rule as FiveSumMiddle with a factor of 8, so UnitMiddle 4 gives 32.
         /// </summary>
-        public int IssueM18
+        public int EightSumMiddle
         {
             [DebuggerNonUserCode]
             get
             {
-                if (_issueM18 == 0 && CenterIssue > 0)
+                if (_issueM18 == 0 && UnitMiddle > 0)
                 {
-                    _issueM18 = CenterIssue * 8;
+                    _issueM18 = UnitMiddle * 8;
                 }
                 return _issueM18;
             }
             [DebuggerNonUserCode]
             set { _issueM18 = value; }
         }
-        public string gameType
+        public string GameType
         {
             [DebuggerNonUserCode]
             get { return _gameType; }
@@ -245,13 +245,13 @@ namespace App.Logging
         }
 
         /// <summary>
-        /// Reading CenterIssue, IssueM15 and IssueM18 here can fill their cached fields, so logging
-        /// an instance can change what it serializes afterwards. gameType and GameMode168 are not
+        /// Reading UnitMiddle, FiveSumMiddle and EightSumMiddle here can fill their cached fields, so logging
+        /// an instance can change what it serializes afterwards. GameType and MiddleHigh are not
         /// among the arguments.
         /// </summary>
         public override string ToString()
         {
-            return string.Format(string.Format(App.Tables.LookupTables.KP(), now, nowTime, nowIssue, nextIssue, lastIssue, nowYear, nowDate, nextDate, nowSeconds, nextSeconds, lastSeconds, MeetIssue, TimeAdjust, MeetStage, CenterIssue, GameMode, IssueM15, IssueM18));
+            return string.Format(string.Format(App.Tables.LookupTables.KP(), DrawDate, DrawId, Number1, Number2, Number3, Number4, Number5, Number6, Number7, Number8, Number9, Number10, MaxNumber, MinNumber, UnitMiddle, MiddleLow, FiveSumMiddle, EightSumMiddle));
         }
     }
 }
