@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net.Http;
 using System.Text;
+using System.Threading.Tasks;
 using App.Logging;
 using CommunityToolkit.Mvvm.ComponentModel;
 using Newtonsoft.Json;
@@ -71,7 +72,7 @@ namespace Launcher
 					}
 				}
 			}
-			catch (HttpRequestException)
+			catch (Exception e) when (e is HttpRequestException || e is TaskCanceledException)
 			{
 				Message = ServerUnreachable;
 				return false;
