@@ -471,7 +471,7 @@ namespace App.Logging
                             break;
                         }
 
-                        string column = openResult.DescribeColumn(number);
+                        string column = openResult.DescribeColumn(openResult.GetNumberAt(messageId));
                         if (column == LookupTables.Column1Text())
                         {
                             expected = 113;
@@ -500,7 +500,7 @@ namespace App.Logging
                             break;
                         }
 
-                        string group = openResult.DescribeGroup(number);
+                        string group = openResult.DescribeGroup(openResult.GetNumberAt(messageId));
                         if (group == LookupTables.Group1Text())
                         {
                             expected = 117;
@@ -518,7 +518,7 @@ namespace App.Logging
                     case 120:
                     case 121:
                         // Bet types 12345, 12345678 and 123456789 read a precomputed band. Every
-                        // other bet type asks DescribeLowerHalf with the chosen code.
+                        // other bet type asks DescribeLowerHalf with the drawn value it picks.
                         if (messageId == 12345)
                         {
                             expected = openResult.FiveSumBand == LookupTables.HighText() ? 120 : 121;
@@ -533,13 +533,13 @@ namespace App.Logging
                         }
                         else
                         {
-                            expected = openResult.DescribeLowerHalf(number) == LookupTables.HighText() ? 120 : 121;
+                            expected = openResult.DescribeLowerHalf(openResult.GetNumberAt(messageId)) == LookupTables.HighText() ? 120 : 121;
                         }
 
                         break;
                     case 143:
                     case 144:
-                        var isExist = openResult.DescribeDigitSum(number) == LookupTables.OddDigitSumText();
+                        var isExist = openResult.DescribeDigitSum(openResult.GetNumberAt(messageId)) == LookupTables.OddDigitSumText();
                         expected = isExist ? 143 : 144;
                         break;
                     case 140:
@@ -550,18 +550,18 @@ namespace App.Logging
                         // it stays string.Empty when it reaches the comparisons.
                         if (openResult.MaxNumber == 21 && openResult.MinNumber == 1)
                         {
-                            bf = openResult.DescribeCycle3(number);
+                            bf = openResult.DescribeCycle3(openResult.GetNumberAt(messageId));
                         }
                         else if (openResult.MaxNumber == 27 && openResult.MinNumber == 0)
                         {
-                            bf = openResult.DescribeCycle8(number);
+                            bf = openResult.DescribeCycle8(openResult.GetNumberAt(messageId));
                         }
 
                         expected = bf == LookupTables.CycleAText() ? 140 : bf == LookupTables.CycleBText() ? 142 : 141;
                         break;
                     case 138:
                     case 139:
-                        expected = number <= 5 ? 139 : number >= 22 ? 138 : -1;
+                        expected = openResult.GetNumberAt(messageId) <= 5 ? 139 : openResult.GetNumberAt(messageId) >= 22 ? 138 : -1;
                         break;
                     case 133:
                     case 134:
@@ -596,7 +596,7 @@ namespace App.Logging
                     case 127:
                     case 128:
                     case 129:
-                        var list = openResult.GetNumbers(20);
+                        var list = openResult.TakeFirst(20, 21);
                         var l1 = list.Count(x => x.IsPrime());
                         var l2 = list.Count - l1;
                         // The counts cover the twenty drawn numbers. For example, 11 primes
@@ -609,7 +609,7 @@ namespace App.Logging
                     case 130:
                     case 131:
                     case 132:
-                        var list2 = openResult.GetNumbers(20);
+                        var list2 = openResult.TakeFirst(20, 21);
                         var l3 = list2.Count(x => x.IsComposite());
                         var l4 = list2.Count - l3;
                         // Same three-way split as the prime bets, counting composites against all
@@ -624,11 +624,11 @@ namespace App.Logging
                     case 148:
                         if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
-                            expected = openResult.FirstTripleMod4;
+                            expected = 144 + openResult.FirstTripleMod4;
                         }
                         else
                         {
-                            expected = openResult.FirstQuadMod4;
+                            expected = 144 + openResult.FirstQuadMod4;
                         }
 
                         break;
@@ -949,11 +949,11 @@ namespace App.Logging
                     case 168:
                         if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
                         {
-                            expected = openResult.FirstTripleMod4;
+                            expected = 164 + openResult.FirstTripleMod4;
                         }
                         else
                         {
-                            expected = openResult.FirstQuadMod4;
+                            expected = 164 + openResult.FirstQuadMod4;
                         }
 
                         break;
@@ -1114,7 +1114,7 @@ namespace App.Logging
                     expected = openResult.PairSum;
                     break;
                 case 12300:
-                    expected = openResult.PairSum;
+                    expected = openResult.TripleSum;
                     break;
                 case 12301:
                     // Wins when any of the first three balls equals the chosen value, in any
