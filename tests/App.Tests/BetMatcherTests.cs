@@ -1,4 +1,3 @@
-using System;
 using App.Logging;
 using App.Tables;
 using Launcher;
@@ -12,7 +11,7 @@ public class BetMatcherTests
 {
     private static DrawRecord Draw(int max, int min, params int[] n)
     {
-        return new DrawRecord("game", 1, new DateTime(2026, 12, 14), n[0], n[1], n[2], n[3], n[4], n[5], n[6], n[7], n[8], n[9], max, min);
+        return DrawRecordTests.Draw(max, min, n);
     }
 
     [Fact]

@@ -24,7 +24,10 @@ public class DrawRecordTests
         Assert.Equal((22, 33, 110, 220), (loaded.DoubleSeed, loaded.TripleSeed, loaded.TenfoldSeed, loaded.TwentyfoldSeed));
     }
 
-    private static DrawRecord Draw(int max, int min, params int[] n)
+    /// <summary>
+    /// A ten-number draw of game "game" with the given highest and lowest numbers.
+    /// </summary>
+    internal static DrawRecord Draw(int max, int min, params int[] n)
     {
         return new DrawRecord("game", 1, new DateTime(2026, 12, 14), n[0], n[1], n[2], n[3], n[4], n[5], n[6], n[7], n[8], n[9], max, min);
     }

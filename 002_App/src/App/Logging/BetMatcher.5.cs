@@ -54,7 +54,7 @@ namespace App.Logging
                 return LookupTables.StringAt594() + string.Join(LookupTables.StringAt593(), (0 - value).ToString().ToCharArray());
             }
             // Subtracting 101 maps values 101 to 173 onto cases 0 to 72. Example: value 108 gives
-            // case 7, and so StringAt457. Any value outside 101..173 falls to default and is shown
+            // case 7, and so TripleSameText. Any value outside 101..173 falls to default and is shown
             // as plain decimal text.
             switch (value - 101)
             {
@@ -386,8 +386,8 @@ namespace App.Logging
                         break;
                     }
                     return 118;
-                // StringAt638 and StringAt472 both return 142. FormatCode only ever emits
-                // StringAt472 for 142, so StringAt638 is accepted on input but never produced.
+                // StringAt638 and CycleBText both return 142. FormatCode only ever emits
+                // CycleBText for 142, so StringAt638 is accepted on input but never produced.
                 case 1463517384u:
                     if (!(text == LookupTables.StringAt638()))
                     {
@@ -490,7 +490,7 @@ namespace App.Logging
                         break;
                     }
                     return 161;
-                // StringAt637 and StringAt606 both return 141. FormatCode only emits StringAt606
+                // StringAt637 and CycleCText both return 141. FormatCode only emits CycleCText
                 // for 141.
                 case 2054796366u:
                     if (!(text == LookupTables.StringAt637()))
@@ -582,7 +582,7 @@ namespace App.Logging
                         break;
                     }
                     return 130;
-                // StringAt636 and StringAt471 both return 140. FormatCode only emits StringAt471
+                // StringAt636 and CycleAText both return 140. FormatCode only emits CycleAText
                 // for 140.
                 case 2809789221u:
                     if (!(text == LookupTables.StringAt636()))
