@@ -8,10 +8,9 @@ using Protocol;
 namespace App.Tests;
 
 /// <summary>
-/// The sign-in as LoginWindow runs it. These tests share AppSettings.Instance, so they run one at a
-/// time.
+/// The sign-in as LoginWindow runs it. The tests share AppSettings.Instance, so they stay in this
+/// one class, whose tests run one at a time.
 /// </summary>
-[Collection(nameof(AppSettings))]
 public class InstallerViewModelTests
 {
     private static int FreePort()
