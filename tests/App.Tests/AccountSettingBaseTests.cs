@@ -46,6 +46,8 @@ public class AccountSettingBaseTests
         Assert.True((bool)saved["gcm"]);
         Assert.DoesNotContain(saved.Properties(), p => p.Name.Contains("Balance") || p.Name.Contains("Max"));
         Assert.Equal(account.ToString(), loaded.ToString());
+        Assert.Equal("secret", loaded.Password);
+        Assert.DoesNotContain("secret", loaded.ToString());
         Assert.Equal(8080, loaded.ProxyPort);
         Assert.NotNull(loaded.GetRefund("PK10"));
         Assert.Equal((0m, 0m, 0m), (loaded.VirtualBalance, loaded.CurrentMaxBet, loaded.CurrentMaxTermBet));

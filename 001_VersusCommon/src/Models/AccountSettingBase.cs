@@ -594,6 +594,6 @@ public class AccountSettingBase : ObservableRecipient, ICloneable, System.Compon
 
     public override string ToString()
     {
-        return $"{SettingId},{string.Join(":", GameTypes)},{GameName},{WebCode},{WebFullName},{Address},{UserName},{Password},{LoginState},{Balance},{DebugMode},{RecongnizeCodeManually}";
+        return $"{SettingId},{string.Join(":", GameTypes)},{GameName},{WebCode},{WebFullName},{Address},{UserName},***,{LoginState},{Balance},{DebugMode},{RecongnizeCodeManually}";
     }
 }
