@@ -51,6 +51,8 @@ public class DrawRecordTests
         Assert.Equal(LookupTables.BigText(), middle.FiveSumLevel);
         Assert.Equal(LookupTables.DrawText(), middle.EightSumLevel);
         Assert.Equal(LookupTables.BigText(), middle.TenSumLevel);
+        Assert.Equal(LookupTables.HighText(), middle.TenSumBand);
+        Assert.Equal(LookupTables.LowText(), Draw(10, 1, 4, 4, 4, 4, 4, 4, 4, 4, 4, 4).TenSumBand);
     }
 
     [Fact]

@@ -554,7 +554,7 @@ namespace Launcher
 			get
 			{
 				if (String.IsNullOrEmpty(_tenSumBand))
-				_tenSumBand = TenSum >= EightSumMiddle - 10 ? LookupTables.HighText() : LookupTables.LowText();
+				_tenSumBand = TenSum >= TenfoldSeed - 10 ? LookupTables.HighText() : LookupTables.LowText();
 				return _tenSumBand;
 			}
 		}
