@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
@@ -51,12 +52,18 @@ internal static class Program
 			Process[] processesByName = Process.GetProcessesByName(currentProcess.ProcessName);
 			foreach (Process p in processesByName)
 			{
-				// Only a process with the same executable path counts. MainModule can throw for
-				// processes it cannot read, which lands in the catch and also aborts start-up.
-				if (p.Id != currentProcess.Id && p.MainModule.FileName == currentProcess.MainModule.FileName)
+				// Only a process with the same executable path counts. A process whose module
+				// cannot be read, such as another user's, is passed over.
+				try
 				{
-					LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString811(), new object[0]));
-					return;
+					if (p.Id != currentProcess.Id && p.MainModule.FileName == currentProcess.MainModule.FileName)
+					{
+						LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString811(), new object[0]));
+						return;
+					}
+				}
+				catch (Win32Exception)
+				{
 				}
 			}
 		}
@@ -120,8 +127,10 @@ internal static class Program
 			if (args.Length != 0 && int.TryParse(args[0], out var result) && result > 0)
 			{
 				// Throws if no process has that id. The catch logs the error and start-up
-				// continues.
-				Process.GetProcessById(result).Kill();
+				// continues. The kill is awaited so that the same-path check no longer finds it.
+				Process previousProcess = Process.GetProcessById(result);
+				previousProcess.Kill();
+				previousProcess.WaitForExit();
 				if (args.Length > 1 && long.TryParse(args[1], out var result2) && result2 > 0)
 				{
 					DateTime dateTime = new DateTime(result2);
