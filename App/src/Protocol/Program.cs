@@ -103,7 +103,7 @@ internal static class Program
 			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString810(), ex3));
 			return;
 		}
-		CM.C();
+		SettingsLoader.Load();
 		// With explicit shutdown, closing a window does not end the app; LoginWindow calls
 		// Shutdown itself.
 		MainApplication mainApplication = new MainApplication

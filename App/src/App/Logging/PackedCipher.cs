@@ -4,7 +4,7 @@ namespace App.Logging
     {
         public static byte[] Pack(byte[] input, string key)
         {
-            return BV.A(Launcher.CE.A(input, 5), key);
+            return AesGcmCipher.Encrypt(Launcher.ZlibCodec.Compress(input, 5), key);
         }
 
         /// <summary>
@@ -12,7 +12,7 @@ namespace App.Logging
         /// </summary>
         public static byte[] Unpack(byte[] input, string key)
         {
-            return Launcher.CE.A(BV.B(input, key));
+            return Launcher.ZlibCodec.Decompress(AesGcmCipher.Decrypt(input, key));
         }
 
     }

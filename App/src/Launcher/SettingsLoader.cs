@@ -9,9 +9,9 @@ namespace Launcher
 	/// Loads the launcher's settings into AppSettings.Instance from settings.json, which ships next
 	/// to the program. Its Endpoint is the licence server's address.
 	/// </summary>
-	internal class CM
+	internal class SettingsLoader
 	{
-		public static void C()
+		public static void Load()
 		{
 			JsonConvert.PopulateObject(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings.json")), AppSettings.Instance);
 		}

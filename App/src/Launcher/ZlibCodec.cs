@@ -4,11 +4,11 @@ using System.IO.Compression;
 namespace Launcher
 {
 	/// <summary>
-	/// zlib: A(data, level) deflates at a zlib level from 0 to 9, and A(data) inflates.
+	/// zlib: Compress deflates at a zlib level from 0 to 9, and Decompress inflates.
 	/// </summary>
-	internal class CE
+	internal class ZlibCodec
 	{
-		public static byte[] A(byte[] data, int level)
+		public static byte[] Compress(byte[] data, int level)
 		{
 			using (MemoryStream output = new MemoryStream())
 			{
@@ -20,7 +20,7 @@ namespace Launcher
 			}
 		}
 
-		public static byte[] A(byte[] data)
+		public static byte[] Decompress(byte[] data)
 		{
 			using (ZLibStream zlib = new ZLibStream(new MemoryStream(data), CompressionMode.Decompress))
 			using (MemoryStream output = new MemoryStream())
