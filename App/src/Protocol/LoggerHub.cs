@@ -60,79 +60,66 @@ internal class LoggerHub
 	/// </summary>
 	public static ILog GetFirstLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.firstLogger.Value;
+		return GetInstance().firstLogger.Value;
 	}
 
 	public static ILog GetSecondLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.secondLogger.Value;
+		return GetInstance().secondLogger.Value;
 	}
 
 	public static ILog GetThirdLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.thirdLogger.Value;
+		return GetInstance().thirdLogger.Value;
 	}
 
 	public static ILog GetFourthLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.fourthLogger.Value;
+		return GetInstance().fourthLogger.Value;
 	}
 
 	public static ILog GetFifthLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.fifthLogger.Value;
+		return GetInstance().fifthLogger.Value;
 	}
 
 	public static ILog GetSixthLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.sixthLogger.Value;
+		return GetInstance().sixthLogger.Value;
 	}
 
 	public static ILog GetSeventhLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.seventhLogger.Value;
+		return GetInstance().seventhLogger.Value;
 	}
 
 	public static ILog GetEighthLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.eighthLogger.Value;
+		return GetInstance().eighthLogger.Value;
 	}
 
 	public static ILog GetNinthLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.ninthLogger.Value;
+		return GetInstance().ninthLogger.Value;
 	}
 
 	public static ILog GetTenthLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.tenthLogger.Value;
+		return GetInstance().tenthLogger.Value;
 	}
 
 	public static ILog GetEleventhLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.eleventhLogger.Value;
+		return GetInstance().eleventhLogger.Value;
 	}
 
 	public static ILog GetTwelfthLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.twelfthLogger.Value;
+		return GetInstance().twelfthLogger.Value;
 	}
 
 	public static ILog GetThirteenthLogger()
 	{
-		LoggerHub loggerHub = GetInstance();
-		return loggerHub.thirteenthLogger.Value;
+		return GetInstance().thirteenthLogger.Value;
 	}
 }

@@ -45,10 +45,9 @@ internal static class Program
 		// The process being replaced must be killed before the same-path check, or it would be
 		// found and this process would exit.
 		KillPreviousInstance(args);
-		Process currentProcess;
 		try
 		{
-			currentProcess = Process.GetCurrentProcess();
+			Process currentProcess = Process.GetCurrentProcess();
 			Process[] processesByName = Process.GetProcessesByName(currentProcess.ProcessName);
 			foreach (Process p in processesByName)
 			{
@@ -69,8 +68,7 @@ internal static class Program
 		}
 		catch (Exception ex)
 		{
-			Exception ex2 = ex;
-			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString809(), ex2));
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString809(), ex));
 			return;
 		}
 		try
@@ -98,9 +96,8 @@ internal static class Program
 		}
 		catch (Exception ex)
 		{
-			Exception ex3 = ex;
-			MessageBox.Show(LookupTables.G() + ex3.ToString());
-			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString810(), ex3));
+			MessageBox.Show(LookupTables.G() + ex.ToString());
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString810(), ex));
 			return;
 		}
 		SettingsLoader.Load();
@@ -124,26 +121,25 @@ internal static class Program
 			// args[0] is a positive process id to kill. Optional args[1] is a start time in ticks;
 			// the elapsed seconds are written in current-culture format, e.g. ticks taken 2.5 s
 			// earlier give "2.5".
-			if (args.Length != 0 && int.TryParse(args[0], out var result) && result > 0)
+			if (args.Length != 0 && int.TryParse(args[0], out var processId) && processId > 0)
 			{
 				// Throws if no process has that id. The catch logs the error and start-up
 				// continues. The kill is awaited so that the same-path check no longer finds it.
-				Process previousProcess = Process.GetProcessById(result);
+				Process previousProcess = Process.GetProcessById(processId);
 				previousProcess.Kill();
 				previousProcess.WaitForExit();
-				if (args.Length > 1 && long.TryParse(args[1], out var result2) && result2 > 0)
+				if (args.Length > 1 && long.TryParse(args[1], out var startTicks) && startTicks > 0)
 				{
-					DateTime dateTime = new DateTime(result2);
-					File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LookupTables.H()), DateTime.Now.Subtract(dateTime).TotalSeconds.ToString());
+					DateTime startTime = new DateTime(startTicks);
+					File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, LookupTables.H()), DateTime.Now.Subtract(startTime).TotalSeconds.ToString());
 				}
 				LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString814(), new object[0]));
 			}
 		}
 		catch (Exception ex)
 		{
-			Exception ex2 = ex;
 			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString815(), new object[0]));
-			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString818(), ex2));
+			LoggerHub.GetFirstLogger().Info((FormatMessageHandler obj) => obj(LookupTables.GetString818(), ex));
 		}
 	}
 
