@@ -13,51 +13,51 @@ namespace App.Logging
     internal class DrawBase
     {
         [JsonProperty("ti")]
-        private DateTime _now;
+        private DateTime _drawDate;
         [JsonProperty("te")]
-        private long _nowTime;
+        private long _drawId;
         [JsonProperty("n1")]
-        private Int32 _nowIssue;
+        private Int32 _number1;
         [JsonProperty("n2")]
-        private Int32 _nextIssue;
+        private Int32 _number2;
         [JsonProperty("n3")]
-        private Int32 _lastIssue;
+        private Int32 _number3;
         [JsonProperty("n4")]
-        private Int32 _nowYear;
+        private Int32 _number4;
         [JsonProperty("n5")]
-        private Int32 _nowDate;
+        private Int32 _number5;
         [JsonProperty("n6")]
-        private Int32 _nextDate;
+        private Int32 _number6;
         [JsonProperty("n7")]
-        private Int32 _nowSeconds;
+        private Int32 _number7;
         [JsonProperty("n8")]
-        private Int32 _nextSeconds;
+        private Int32 _number8;
         [JsonProperty("n9")]
-        private Int32 _lastSeconds;
+        private Int32 _number9;
         [JsonProperty("n10")]
-        private Int32 _meetIssue;
+        private Int32 _number10;
         /// <summary>
         /// The default of 10 feeds the derived periods. With it, UnitMiddle is 10 / 2 + 1 = 6,
         /// FiveSumMiddle is 6 * 5 = 30 and EightSumMiddle is 6 * 8 = 48.
         /// </summary>
         [JsonProperty("nx")]
-        private Int32 _timeAdjust = 10;
+        private Int32 _maxNumber = 10;
         [JsonProperty("nn")]
-        private Int32 _meetStage = 1;
+        private Int32 _minNumber = 1;
         [JsonProperty("nm")]
-        private Int32 _centerIssue;
+        private Int32 _unitMiddle;
         /// <summary>
         /// This starts at -1 rather than 0, so a fresh instance can be told apart from one
         /// explicitly set to 0.
         /// </summary>
         [JsonProperty("nh")]
-        private Int32 _gameMode = -1;
+        private Int32 _middleLow = -1;
         [JsonProperty("nh2")]
-        private Int32 _gameMode168 = -1;
+        private Int32 _middleHigh = -1;
         [JsonProperty("n15m")]
-        private Int32 _issueM15;
+        private Int32 _fiveSumMiddle;
         [JsonProperty("n18m")]
-        private Int32 _issueM18;
+        private Int32 _eightSumMiddle;
         [JsonProperty("gt")]
         private String _gameType;
 
@@ -74,100 +74,100 @@ namespace App.Logging
         public DateTime DrawDate
         {
             [DebuggerNonUserCode]
-            get { return _now; }
+            get { return _drawDate; }
             [DebuggerNonUserCode]
-            set { _now = value; }
+            set { _drawDate = value; }
         }
         public long DrawId
         {
             [DebuggerNonUserCode]
-            get { return _nowTime; }
+            get { return _drawId; }
             [DebuggerNonUserCode]
-            set { _nowTime = value; }
+            set { _drawId = value; }
         }
         public int Number1
         {
             [DebuggerNonUserCode]
-            get { return _nowIssue; }
+            get { return _number1; }
             [DebuggerNonUserCode]
-            set { _nowIssue = value; }
+            set { _number1 = value; }
         }
         public int Number2
         {
             [DebuggerNonUserCode]
-            get { return _nextIssue; }
+            get { return _number2; }
             [DebuggerNonUserCode]
-            set { _nextIssue = value; }
+            set { _number2 = value; }
         }
         public int Number3
         {
             [DebuggerNonUserCode]
-            get { return _lastIssue; }
+            get { return _number3; }
             [DebuggerNonUserCode]
-            set { _lastIssue = value; }
+            set { _number3 = value; }
         }
         public int Number4
         {
             [DebuggerNonUserCode]
-            get { return _nowYear; }
+            get { return _number4; }
             [DebuggerNonUserCode]
-            set { _nowYear = value; }
+            set { _number4 = value; }
         }
         public int Number5
         {
             [DebuggerNonUserCode]
-            get { return _nowDate; }
+            get { return _number5; }
             [DebuggerNonUserCode]
-            set { _nowDate = value; }
+            set { _number5 = value; }
         }
         public int Number6
         {
             [DebuggerNonUserCode]
-            get { return _nextDate; }
+            get { return _number6; }
             [DebuggerNonUserCode]
-            set { _nextDate = value; }
+            set { _number6 = value; }
         }
         public int Number7
         {
             [DebuggerNonUserCode]
-            get { return _nowSeconds; }
+            get { return _number7; }
             [DebuggerNonUserCode]
-            set { _nowSeconds = value; }
+            set { _number7 = value; }
         }
         public int Number8
         {
             [DebuggerNonUserCode]
-            get { return _nextSeconds; }
+            get { return _number8; }
             [DebuggerNonUserCode]
-            set { _nextSeconds = value; }
+            set { _number8 = value; }
         }
         public int Number9
         {
             [DebuggerNonUserCode]
-            get { return _lastSeconds; }
+            get { return _number9; }
             [DebuggerNonUserCode]
-            set { _lastSeconds = value; }
+            set { _number9 = value; }
         }
         public int Number10
         {
             [DebuggerNonUserCode]
-            get { return _meetIssue; }
+            get { return _number10; }
             [DebuggerNonUserCode]
-            set { _meetIssue = value; }
+            set { _number10 = value; }
         }
         public int MaxNumber
         {
             [DebuggerNonUserCode]
-            get { return _timeAdjust; }
+            get { return _maxNumber; }
             [DebuggerNonUserCode]
-            set { _timeAdjust = value; }
+            set { _maxNumber = value; }
         }
         public int MinNumber
         {
             [DebuggerNonUserCode]
-            get { return _meetStage; }
+            get { return _minNumber; }
             [DebuggerNonUserCode]
-            set { _meetStage = value; }
+            set { _minNumber = value; }
         }
         /// <summary>
         /// This value is computed lazily on the first read and cached in a serialized field. A
@@ -180,26 +180,26 @@ namespace App.Logging
             [DebuggerNonUserCode]
             get
             {
-                if (_centerIssue == 0 && MaxNumber > 0)
+                if (_unitMiddle == 0 && MaxNumber > 0)
                 {
-                    _centerIssue = MaxNumber / 2 + 1;
+                    _unitMiddle = MaxNumber / 2 + 1;
                 }
-                return _centerIssue;
+                return _unitMiddle;
             }
         }
         public int MiddleLow
         {
             [DebuggerNonUserCode]
-            get { return _gameMode; }
+            get { return _middleLow; }
             [DebuggerNonUserCode]
-            set { _gameMode = value; }
+            set { _middleLow = value; }
         }
         public int MiddleHigh
         {
             [DebuggerNonUserCode]
-            get { return _gameMode168; }
+            get { return _middleHigh; }
             [DebuggerNonUserCode]
-            set { _gameMode168 = value; }
+            set { _middleHigh = value; }
         }
         /// <summary>
         /// Like UnitMiddle, this is derived once and then cached. Setting it to 0 makes the next
@@ -210,14 +210,14 @@ namespace App.Logging
             [DebuggerNonUserCode]
             get
             {
-                if (_issueM15 == 0 && UnitMiddle > 0)
+                if (_fiveSumMiddle == 0 && UnitMiddle > 0)
                 {
-                    _issueM15 = UnitMiddle * 5;
+                    _fiveSumMiddle = UnitMiddle * 5;
                 }
-                return _issueM15;
+                return _fiveSumMiddle;
             }
             [DebuggerNonUserCode]
-            set { _issueM15 = value; }
+            set { _fiveSumMiddle = value; }
         }
         /// <summary>
         /// This follows the same rule as FiveSumMiddle with a factor of 8, so UnitMiddle 4 gives 32.
@@ -227,14 +227,14 @@ namespace App.Logging
             [DebuggerNonUserCode]
             get
             {
-                if (_issueM18 == 0 && UnitMiddle > 0)
+                if (_eightSumMiddle == 0 && UnitMiddle > 0)
                 {
-                    _issueM18 = UnitMiddle * 8;
+                    _eightSumMiddle = UnitMiddle * 8;
                 }
-                return _issueM18;
+                return _eightSumMiddle;
             }
             [DebuggerNonUserCode]
-            set { _issueM18 = value; }
+            set { _eightSumMiddle = value; }
         }
         public string GameType
         {
