@@ -28,13 +28,13 @@ namespace App.Logging
                     // chosen 2, 12 or 23 all win. A chosen value loses any leading zero through
                     // ToString, so a chosen 05 is searched for as "5".
                     case 280301:
-                        return openResult.FirstTripleText.ToString().Contains(number.ToString());
+                        return openResult.FirstTripleText.Contains(number.ToString());
                     case 280302:
-                        return openResult.SecondTripleText.ToString().Contains(number.ToString());
+                        return openResult.SecondTripleText.Contains(number.ToString());
                     case 280303:
-                        return openResult.ThirdTripleText.ToString().Contains(number.ToString());
+                        return openResult.ThirdTripleText.Contains(number.ToString());
                     case 280304:
-                        return openResult.FiveNumberText.ToString().Contains(number.ToString());
+                        return openResult.FiveNumberText.Contains(number.ToString());
                     case 280305:
                         return number.ToString().PadLeft(2, '0').All(char.IsDigit);
                     case 280306:
@@ -539,25 +539,25 @@ namespace App.Logging
                         break;
                     case 143:
                     case 144:
-                        var isExist = openResult.DescribeDigitSum(openResult.GetNumberAt(messageId)) == LookupTables.OddDigitSumText();
-                        expected = isExist ? 143 : 144;
+                        var isOddDigitSum = openResult.DescribeDigitSum(openResult.GetNumberAt(messageId)) == LookupTables.OddDigitSumText();
+                        expected = isOddDigitSum ? 143 : 144;
                         break;
                     case 140:
                     case 141:
                     case 142:
-                        string bf = string.Empty;
-                        // Only configurations 21/1 and 27/0 fill bf. Under any other configuration
-                        // it stays string.Empty when it reaches the comparisons.
+                        string cycleText = string.Empty;
+                        // Only configurations 21/1 and 27/0 fill cycleText. Under any other
+                        // configuration it stays string.Empty when it reaches the comparisons.
                         if (openResult.MaxNumber == 21 && openResult.MinNumber == 1)
                         {
-                            bf = openResult.DescribeCycle3(openResult.GetNumberAt(messageId));
+                            cycleText = openResult.DescribeCycle3(openResult.GetNumberAt(messageId));
                         }
                         else if (openResult.MaxNumber == 27 && openResult.MinNumber == 0)
                         {
-                            bf = openResult.DescribeCycle8(openResult.GetNumberAt(messageId));
+                            cycleText = openResult.DescribeCycle8(openResult.GetNumberAt(messageId));
                         }
 
-                        expected = bf == LookupTables.CycleAText() ? 140 : bf == LookupTables.CycleBText() ? 142 : 141;
+                        expected = cycleText == LookupTables.CycleAText() ? 140 : cycleText == LookupTables.CycleBText() ? 142 : 141;
                         break;
                     case 138:
                     case 139:
@@ -586,36 +586,36 @@ namespace App.Logging
                     case 126:
                         // The level text comes first and the parity text second. The combined keys
                         // StringAt478()–StringAt481() must be built in that same order to match.
-                        var str = openResult.TwentySumLevel + openResult.TwentySumParity;
-                        expected = str == LookupTables.StringAt478() ? 123 :
-                            str == LookupTables.StringAt479() ? 124 :
-                            str == LookupTables.StringAt480() ? 125 :
-                            str == LookupTables.StringAt481() ? 126 :
+                        var levelParity = openResult.TwentySumLevel + openResult.TwentySumParity;
+                        expected = levelParity == LookupTables.StringAt478() ? 123 :
+                            levelParity == LookupTables.StringAt479() ? 124 :
+                            levelParity == LookupTables.StringAt480() ? 125 :
+                            levelParity == LookupTables.StringAt481() ? 126 :
                             -1;
                         break;
                     case 127:
                     case 128:
                     case 129:
-                        var list = openResult.TakeFirst(20, 21);
-                        var l1 = list.Count(x => x.IsPrime());
-                        var l2 = list.Count - l1;
+                        var primeCandidates = openResult.TakeFirst(20, 21);
+                        var primeCount = primeCandidates.Count(x => x.IsPrime());
+                        var otherCount = primeCandidates.Count - primeCount;
                         // The counts cover the twenty drawn numbers. For example, 11 primes
                         // against 9 others gives 127, 8 against 12 gives 128, and 10 against 10
                         // gives 129.
-                        expected = l1 > l2 ? 127 :
-                            l1 < l2 ? 128 :
+                        expected = primeCount > otherCount ? 127 :
+                            primeCount < otherCount ? 128 :
                             129;
                         break;
                     case 130:
                     case 131:
                     case 132:
-                        var list2 = openResult.TakeFirst(20, 21);
-                        var l3 = list2.Count(x => x.IsComposite());
-                        var l4 = list2.Count - l3;
+                        var compositeCandidates = openResult.TakeFirst(20, 21);
+                        var compositeCount = compositeCandidates.Count(x => x.IsComposite());
+                        var remainingCount = compositeCandidates.Count - compositeCount;
                         // Same three-way split as the prime bets, counting composites against all
                         // the remaining numbers.
-                        expected = l3 > l4 ? 130 :
-                            l3 < l4 ? 131 :
+                        expected = compositeCount > remainingCount ? 130 :
+                            compositeCount < remainingCount ? 131 :
                             132;
                         break;
                     case 145:
@@ -1130,22 +1130,22 @@ namespace App.Logging
                 case 12305:
                     // The sort makes each two-digit combination ascending. A draw of 3,7,1 becomes
                     // 1,3,7 and gives 13, 17 and 37, so a chosen 31 loses.
-                    var openList3 = openResult.GetNumbers(3).OrderBy(x => x).ToList();
+                    var sortedFirstThree = openResult.GetNumbers(3).OrderBy(x => x).ToList();
                     // Any repeated ball loses the bet before any combination is built.
-                    if (openList3.Distinct().Count() != 3)
+                    if (sortedFirstThree.Distinct().Count() != 3)
                     {
                         return false;
                     }
 
-                    var combination1 = openList3[0] * 10 + openList3[1];
-                    var combination2 = openList3[0] * 10 + openList3[2];
-                    var combination3 = openList3[1] * 10 + openList3[2];
+                    var combination1 = sortedFirstThree[0] * 10 + sortedFirstThree[1];
+                    var combination2 = sortedFirstThree[0] * 10 + sortedFirstThree[2];
+                    var combination3 = sortedFirstThree[1] * 10 + sortedFirstThree[2];
                     return combination1 == number || combination2 == number || combination3 == number;
                 case 12306:
-                    var openList2 = openResult.GetNumbers(3);
+                    var firstThree = openResult.GetNumbers(3);
                     // Finds the value that appears at least twice among the first three balls. If
                     // all three differ, it is -1.
-                    var repeated = openList2[0] == openList2[1] || openList2[0] == openList2[2] ? openList2[0] : openList2[1] == openList2[2] ? openList2[1] : -1;
+                    var repeated = firstThree[0] == firstThree[1] || firstThree[0] == firstThree[2] ? firstThree[0] : firstThree[1] == firstThree[2] ? firstThree[1] : -1;
                     if (repeated > -1)
                     {
                         // Only the last digit of the chosen value is compared. For a draw of
