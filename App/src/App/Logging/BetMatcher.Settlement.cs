@@ -15,14 +15,14 @@ namespace App.Logging
         /// then the plain position and sum types. A bet type in the first three ranges is therefore
         /// never read as an outcome code, even when its chosen value lies in 101–173.
         /// </summary>
-        public static bool? MatchBet(int messageId, long number, DrawRecord openResult)
+        public static bool? MatchBet(int betType, long number, DrawRecord openResult)
         {
             // -1 means no winning value was derived. Inside the 101–173 block the chosen value is
             // at least 101, so -1 there always settles as a loss.
             int expected = -1;
-            if (messageId >= 280301 && messageId <= 280323)
+            if (betType >= 280301 && betType <= 280323)
             {
-                switch (messageId)
+                switch (betType)
                 {
                     // This is a text containment test, not an equality test. Against "123", a
                     // chosen 2, 12 or 23 all win. A chosen value loses any leading zero through
@@ -95,16 +95,16 @@ namespace App.Logging
 
             // Group-of-three digit bets. 23315–23324 use the first three balls, 23325–23334 the
             // middle three, and 23335–23340 the last three.
-            if (messageId >= 23315 && messageId <= 23340)
+            if (betType >= 23315 && betType <= 23340)
             {
                 List<long> drawn = new List<long>();
-                if (messageId < 23325)
+                if (betType < 23325)
                 {
                     drawn.Add(openResult.Number1);
                     drawn.Add(openResult.Number2);
                     drawn.Add(openResult.Number3);
                 }
-                else if (messageId < 23335)
+                else if (betType < 23335)
                 {
                     drawn.Add(openResult.Number2);
                     drawn.Add(openResult.Number3);
@@ -141,16 +141,16 @@ namespace App.Logging
 
             // Group-of-six digit bets, using the same three-position split as above: 23614–23623,
             // 23624–23633 and 23634–23638.
-            if (messageId >= 23614 && messageId <= 23638)
+            if (betType >= 23614 && betType <= 23638)
             {
                 List<long> drawn = new List<long>();
-                if (messageId < 23624)
+                if (betType < 23624)
                 {
                     drawn.Add(openResult.Number1);
                     drawn.Add(openResult.Number2);
                     drawn.Add(openResult.Number3);
                 }
-                else if (messageId < 23634)
+                else if (betType < 23634)
                 {
                     drawn.Add(openResult.Number2);
                     drawn.Add(openResult.Number3);
@@ -189,7 +189,7 @@ namespace App.Logging
                 {
                     case 101:
                     case 102:
-                        switch (messageId)
+                        switch (betType)
                         {
                             case 1200:
                                 // Code 101 wins when the level text equals BigText(). Any other text,
@@ -224,7 +224,7 @@ namespace App.Logging
                                 break;
                             default:
                                 // A DrawText() text voids the bet rather than settling it either way.
-                                var valueText = openResult.DescribeValueAt(messageId);
+                                var valueText = openResult.DescribeValueAt(betType);
                                 if (valueText == LookupTables.DrawText())
                                 {
                                     return null;
@@ -237,7 +237,7 @@ namespace App.Logging
                         break;
                     case 103:
                     case 104:
-                        switch (messageId)
+                        switch (betType)
                         {
                             case 1200:
                                 expected = openResult.PairSumParity == LookupTables.OddText() ? 103 : 104;
@@ -269,7 +269,7 @@ namespace App.Logging
 
                                 break;
                             default:
-                                var parityText = openResult.DescribeParityAt(messageId);
+                                var parityText = openResult.DescribeParityAt(betType);
                                 if (parityText == LookupTables.DrawText())
                                 {
                                     return null;
@@ -286,7 +286,7 @@ namespace App.Logging
                         // The bet type 1–5 picks which pair of positions is compared. MaxNumber/MinNumber pick
                         // which pairing applies. Under a configuration not listed for bet type 1,
                         // expected stays -1 and the bet loses.
-                        switch (messageId)
+                        switch (betType)
                         {
                             case 1:
                                 if (openResult.MaxNumber == 10 && openResult.MinNumber == 1)
@@ -383,7 +383,7 @@ namespace App.Logging
                         // Bet types 123, 234 and 345 pick the first, middle or last three balls. A
                         // pattern text matching none of TripleSameText()–MixedText() leaves -1, which loses, and so
                         // do all other bet types.
-                        switch (messageId)
+                        switch (betType)
                         {
                             case 123:
                                 string firstPattern = openResult.FirstTriplePattern;
@@ -471,7 +471,7 @@ namespace App.Logging
                             break;
                         }
 
-                        string column = openResult.DescribeColumn(openResult.GetNumberAt(messageId));
+                        string column = openResult.DescribeColumn(openResult.GetNumberAt(betType));
                         if (column == LookupTables.Column1Text())
                         {
                             expected = 113;
@@ -500,7 +500,7 @@ namespace App.Logging
                             break;
                         }
 
-                        string group = openResult.DescribeGroup(openResult.GetNumberAt(messageId));
+                        string group = openResult.DescribeGroup(openResult.GetNumberAt(betType));
                         if (group == LookupTables.Group1Text())
                         {
                             expected = 117;
@@ -519,27 +519,27 @@ namespace App.Logging
                     case 121:
                         // Bet types 12345, 12345678 and 123456789 read a precomputed band. Every
                         // other bet type asks DescribeLowerHalf with the drawn value it picks.
-                        if (messageId == 12345)
+                        if (betType == 12345)
                         {
                             expected = openResult.FiveSumBand == LookupTables.HighText() ? 120 : 121;
                         }
-                        else if (messageId == 12345678)
+                        else if (betType == 12345678)
                         {
                             expected = openResult.EightSumHalf == LookupTables.HighText() ? 120 : 121;
                         }
-                        else if (messageId == 123456789)
+                        else if (betType == 123456789)
                         {
                             expected = openResult.TenSumBand == LookupTables.HighText() ? 120 : 121;
                         }
                         else
                         {
-                            expected = openResult.DescribeLowerHalf(openResult.GetNumberAt(messageId)) == LookupTables.HighText() ? 120 : 121;
+                            expected = openResult.DescribeLowerHalf(openResult.GetNumberAt(betType)) == LookupTables.HighText() ? 120 : 121;
                         }
 
                         break;
                     case 143:
                     case 144:
-                        var isOddDigitSum = openResult.DescribeDigitSum(openResult.GetNumberAt(messageId)) == LookupTables.OddDigitSumText();
+                        var isOddDigitSum = openResult.DescribeDigitSum(openResult.GetNumberAt(betType)) == LookupTables.OddDigitSumText();
                         expected = isOddDigitSum ? 143 : 144;
                         break;
                     case 140:
@@ -550,18 +550,18 @@ namespace App.Logging
                         // configuration it stays string.Empty when it reaches the comparisons.
                         if (openResult.MaxNumber == 21 && openResult.MinNumber == 1)
                         {
-                            cycleText = openResult.DescribeCycle3(openResult.GetNumberAt(messageId));
+                            cycleText = openResult.DescribeCycle3(openResult.GetNumberAt(betType));
                         }
                         else if (openResult.MaxNumber == 27 && openResult.MinNumber == 0)
                         {
-                            cycleText = openResult.DescribeCycle8(openResult.GetNumberAt(messageId));
+                            cycleText = openResult.DescribeCycle8(openResult.GetNumberAt(betType));
                         }
 
                         expected = cycleText == LookupTables.CycleAText() ? 140 : cycleText == LookupTables.CycleBText() ? 142 : 141;
                         break;
                     case 138:
                     case 139:
-                        expected = openResult.GetNumberAt(messageId) <= 5 ? 139 : openResult.GetNumberAt(messageId) >= 22 ? 138 : -1;
+                        expected = openResult.GetNumberAt(betType) <= 5 ? 139 : openResult.GetNumberAt(betType) >= 22 ? 138 : -1;
                         break;
                     case 133:
                     case 134:
@@ -1045,7 +1045,7 @@ namespace App.Logging
 
             // From here on, the chosen value is compared directly with a drawn value or a sum. Bet
             // types 1–10 are the positions Number1 to Number10, and 11–21 are the bonus values.
-            switch (messageId)
+            switch (betType)
             {
                 case 1:
                     expected = openResult.Number1;
